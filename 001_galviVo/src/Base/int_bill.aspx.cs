@@ -1,0 +1,63 @@
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using System.Management;
+
+namespace galviVo.Base 
+{
+	/// <summary>
+	/// Opening-balance entry for bills. Each selected row's collections and payments go back in
+	/// parallel text boxes.
+	/// </summary>
+	public class int_bill : System.Web.UI.Page 
+	{
+		protected System.Web.UI.WebControls.ImageButton btn_search;
+		protected System.Web.UI.WebControls.TextBox txt_mystr;
+		protected System.Web.UI.WebControls.ImageButton btn_ok;
+		protected System.Web.UI.WebControls.ImageButton btn_cel;
+		protected System.Web.UI.WebControls.Label Label1;
+		protected System.Web.UI.WebControls.Label Label3;
+		protected System.Web.UI.WebControls.Label Label2;
+		protected System.Web.UI.WebControls.DropDownList dbl_sort;
+        protected galviVo.Inc.MDataGrid MyDataGrid = new galviVo.Inc.MDataGrid();
+		protected System.Web.UI.HtmlControls.HtmlGenericControl DTable;
+		protected System.Web.UI.WebControls.TextBox txt_keyword;
+		protected System.Web.UI.WebControls.DropDownList dbl_showsum;
+		protected System.Web.UI.WebControls.Label lb_collection;
+		protected System.Web.UI.WebControls.Label lb_payment;
+		protected System.Web.UI.WebControls.TextBox txt_ids;
+		protected System.Web.UI.WebControls.TextBox txt_collections;
+		protected System.Web.UI.WebControls.TextBox txt_payments;
+		protected System.Web.UI.WebControls.TextBox txt_tmp;
+		protected System.Web.UI.WebControls.TextBox txt_itemcount;
+
+		
+		VCom.Vbase v=new VCom.Vbase();
+		
+		public class ColumnTemplate1:System.Web.UI.ITemplate 
+		{   
+			static ColumnTemplate1(){   evronor.Startup();}
+		}
+
+		public class ColumnTemplate2:System.Web.UI.ITemplate 
+		{   
+			static ColumnTemplate2(){   evronor.Startup();}
+		}
+
+		public class ColumnTemplate3:System.Web.UI.ITemplate 
+		{   
+			static ColumnTemplate3(){   evronor.Startup();}
+		}
+
+		
+		
+		/// <summary>
+		/// Static, so it is shared by all requests.
+		/// </summary>
+		private static int intRecordCount=0;
+		static int_bill(){   evronor.Startup();}
+		
+	}
+}

@@ -1,0 +1,61 @@
+namespace galviVo.RPT
+{
+	using System;
+	using System.Web;
+	using System.Web.SessionState;
+	using System.Web.UI;
+	using System.Web.UI.HtmlControls;
+	using System.Web.UI.WebControls;
+	using VCom;
+
+	/// <summary>
+	/// bill_trend 的摘要说明。
+	/// </summary>
+	public partial class bill_trend : System.Web.UI.Page
+	{
+		/// <summary>
+		/// Trend chart page; each link switches the chart to column, pie or line.
+		/// </summary>
+		protected System.Web.UI.WebControls.LinkButton lb_Column;
+		protected System.Web.UI.WebControls.LinkButton lb_Pie;
+		protected System.Web.UI.WebControls.DropDownList dbl_year;
+		protected System.Web.UI.WebControls.LinkButton lb_Line;
+		/// <summary>
+		/// count1 and count2 hold the number of series or points drawn.
+		/// </summary>
+		int count1;
+		int count2;
+		protected System.Web.UI.WebControls.ImageButton btn_print;
+		protected System.Web.UI.WebControls.TextBox txt_anction;
+		protected System.Web.UI.WebControls.TextBox txt_corp;
+		protected System.Web.UI.WebControls.TextBox txt_pro;
+		protected System.Web.UI.WebControls.TextBox txt_staff;
+		protected System.Web.UI.WebControls.TextBox txt_state;
+
+		#region Web 窗体设计器生成的代码
+		/// <summary>
+		/// InitializeComponent runs before base.OnInit so the chart links are wired in time.
+		/// </summary>
+		override protected void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: 该调用是 ASP.NET Web 窗体设计器所必需的。
+			//
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		设计器支持所需的方法 - 不要使用代码编辑器修改
+		///		此方法的内容。
+		/// </summary>
+		private void InitializeComponent()
+		{    
+			this.lb_Column.Click += new System.EventHandler(this.lb_Column_Click);
+			this.lb_Pie.Click += new System.EventHandler(this.lb_Pie_Click);
+			this.lb_Line.Click += new System.EventHandler(this.lb_Line_Click);
+
+		}
+		#endregion
+	}
+}

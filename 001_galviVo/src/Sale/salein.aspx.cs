@@ -1,0 +1,115 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.OleDb;
+using evronor;
+using VCom;
+using galviVo.Inc;
+
+using System.Web;
+using System.Web.UI;
+using System.Web.Caching;
+using System.Web.Security;
+using System.Web.SessionState;
+
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using Microsoft.Web.UI.WebControls;
+namespace galviVo.Sale {
+    public partial class salein : System.Web.UI.Page {
+		/// <summary>
+		/// Image controls rather than buttons, so they raise no server-side clicks. Paired names
+		/// usually mean top and bottom toolbar copies.
+		/// </summary>
+		protected System.Web.UI.WebControls.Image btn_tally,btn_tally2,btn_notally,btn_notally2,btn_inport,btn_inport2,btn_payment,btn_payment2,btn_del,btn_del2,btn_list,btn_list2,btn_print,btn_print2,btn_stockin,btn_stockin2,btn_collection,btn_collection2;
+		protected System.Web.UI.WebControls.Label lbtally_name;
+		protected System.Web.UI.WebControls.TextBox txt_tempcode,txtinport_id,txtchitty_con,txtchitty_id,txtchitty_tally,txtcorp_id,txtstaff_id,txtchitty_mademan,txtchitty_tallyman,txtchitty_addtime,txtchitty_code,txtcorp_name;
+		protected System.Web.UI.WebControls.Image btn_selectcorp;
+		protected System.Web.UI.WebControls.DropDownList dblchitty_storagein;
+		protected System.Web.UI.WebControls.TextBox txtchitty_storageintime;
+		protected System.Web.UI.WebControls.Image btn_additem,btn_additem2,btn_delitem,btn_delitem2;
+		protected System.Web.UI.WebControls.TextBox txt_myIDS;
+		protected System.Web.UI.WebControls.Label lbchitty_money;
+		protected System.Web.UI.WebControls.DropDownList dblchitty_dept;
+		protected System.Web.UI.WebControls.TextBox txtstaff_name;
+		protected System.Web.UI.WebControls.Image btn_selectstaff;
+		protected System.Web.UI.WebControls.TextBox txtmademan_name,txttallyman_name,txtchitty_remark;
+		/// <summary>
+		/// The line items travel as parallel lists in single text boxes. The Nth entry of each list
+		/// belongs to the same line, so the lists must stay equal in length and order.
+		/// </summary>
+		protected System.Web.UI.WebControls.TextBox txt_itemcount,txtpro_ids,txtpro_prices,txtpro_amounts,txtpro_taxrates,txtpro_remarks,txt_opername,txt_tmp;
+		protected System.Web.UI.WebControls.Image btn_saveadd,btn_saveadd2,btn_savetally,btn_savetally2,btn_savecel,btn_savecel2,btn_ok,btn_ok2,btn_cel;
+		protected System.Web.UI.HtmlControls.HtmlGenericControl Dtable;
+		private Vbase bc=new Vbase();
+		private SCM bll = new SCM();
+	    /// <summary>
+	    /// Instance fields, so both reset to 0 on every request.
+	    /// </summary>
+	    private int OPrule=0,OPstaff=0; //权限
+	    private int caID=0; //操作ID
+	    /// <summary>
+	    /// Wires the handlers in code rather than by AutoEventWireup. PreRender runs after the
+	    /// postback events, so it sees their effects.
+	    /// </summary>
+	    override protected void OnInit(EventArgs e) {
+			this.Load += new System.EventHandler(this.Page_Load);
+			this.PreRender += new System.EventHandler(this.Page_PreRender);
+		}
+		#region ##数据列表绘制方法
+		/// <summary>
+		/// Resets on each request. A count kept across postbacks has to come from txt_itemcount.
+		/// </summary>
+		public int itemcount=0;
+		/// <summary>
+		/// Created in code, so the columns must be added again on each request before view state is
+		/// loaded.
+		/// </summary>
+		protected System.Web.UI.WebControls.DataGrid MyDataGrid =new System.Web.UI.WebControls.DataGrid();
+		//############模板列1
+		public partial class ColumnTemplate1 : System.Web.UI.ITemplate{
+		    public ColumnTemplate1(){}
+		    /// <summary>
+		    /// Runs once per type, before its first use. An exception here makes the type unusable
+		    /// until the application restarts.
+		    /// </summary>
+		    static ColumnTemplate1() {
+		        evronor.Startup();
+		    }
+		}
+		//############模板列2
+		public partial class ColumnTemplate2 : System.Web.UI.ITemplate{
+		    public ColumnTemplate2(){}
+		    static ColumnTemplate2() {
+		        evronor.Startup();
+		    }
+		}
+		//############模板列3
+		public partial class ColumnTemplate3 : System.Web.UI.ITemplate{
+		    public ColumnTemplate3(){}
+		    static ColumnTemplate3() {
+		        evronor.Startup();
+		    }
+		}
+		//############模板列4
+		public partial class ColumnTemplate4 : System.Web.UI.ITemplate{
+		    public ColumnTemplate4(){}
+		    static ColumnTemplate4() {
+		        evronor.Startup();
+		    }
+		}
+		//############模板列5
+		public partial class ColumnTemplate5 : System.Web.UI.ITemplate{
+		    public ColumnTemplate5(){}
+		    static ColumnTemplate5() {
+		        evronor.Startup();
+		    }
+		}
+		#endregion
+        /// <summary>
+        /// Runs once per application domain, before the first instance of the page.
+        /// </summary>
+        static salein() {
+            evronor.Startup();
+        }
+    }
+}

@@ -1,0 +1,19 @@
+namespace VCom
+{
+	using System.Web;
+	using System.Web.Security;
+	using System.Web.UI;
+	using System.Web.Util;
+	using System.Web.SessionState;
+	using System.Web.UI.WebControls;
+	using System.Web.UI.HtmlControls;
+	using System.Data.SqlTypes;
+	using System.Data.SqlClient;
+	/// <summary>
+	/// Empty partial-less class; every member is declared elsewhere, so nothing here can be relied
+	/// on.
+	/// </summary>
+	public class Class
+	{
+	}
+}
