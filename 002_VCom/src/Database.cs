@@ -35,5 +35,16 @@ namespace VCom
 				System.Console.WriteLine("The following exception was raised: " + e.Message);
 			}
 		}	
+
+		/// <summary>
+		/// 关闭连接
+		/// </summary>
+		public void Dispose()
+		{
+			if(conn != null)
+			{
+				conn.Close();
+			}
+		}
 	}
 }

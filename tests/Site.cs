@@ -1,0 +1,95 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Net;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Web;
+
+namespace Tests
+{
+    /// <summary>A browser's part: GET a page, post its form back with its hidden fields, keep cookies.</summary>
+    public class Site
+    {
+        public const string Root = "http://127.0.0.1:8080/";
+        public CookieContainer Cookies = new CookieContainer();
+        public string Html = "";
+        public string Url = "";
+        public HttpStatusCode Status;
+        public string Location;
+
+        public string Get(string path)
+        {
+            return Send(WebRequest.CreateHttp(Root + path), null);
+        }
+
+        /// <summary>Posts the form of the last page back, with its fields, the values given and the button pressed.</summary>
+        public string Post(IDictionary<string, string> values, string button = null)
+        {
+            var form = Fields(Html);
+            foreach (var kv in values) form[kv.Key] = kv.Value;
+            if (button != null) { form[button + ".x"] = "1"; form[button + ".y"] = "1"; }
+            var body = new StringBuilder();
+            foreach (var kv in form)
+                body.Append(body.Length == 0 ? "" : "&").Append(HttpUtility.UrlEncode(kv.Key)).Append('=').Append(HttpUtility.UrlEncode(kv.Value));
+            var req = WebRequest.CreateHttp(new System.Uri(new System.Uri(Url), Action(Html)));
+            req.Method = "POST";
+            req.ContentType = "application/x-www-form-urlencoded";
+            return Send(req, Encoding.UTF8.GetBytes(body.ToString()));
+        }
+
+        string Send(HttpWebRequest req, byte[] body)
+        {
+            req.CookieContainer = Cookies;
+            req.AllowAutoRedirect = false;
+            req.Timeout = 300000;
+            if (body != null)
+                using (var s = req.GetRequestStream()) s.Write(body, 0, body.Length);
+            HttpWebResponse res;
+            try { res = (HttpWebResponse)req.GetResponse(); }
+            catch (WebException e) when (e.Response != null) { res = (HttpWebResponse)e.Response; }
+            using (res)
+            using (var r = new StreamReader(res.GetResponseStream(), Encoding.UTF8))
+            {
+                Status = res.StatusCode;
+                Location = res.Headers["Location"];
+                Url = req.RequestUri.ToString();
+                Html = r.ReadToEnd();
+            }
+            return Html;
+        }
+
+        static string Action(string html)
+        {
+            var m = Regex.Match(html, "<form[^>]*action=\"([^\"]*)\"", RegexOptions.IgnoreCase);
+            return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : "";
+        }
+
+        /// <summary>The named inputs of the page that a browser would send: text and hidden boxes, checked boxes, the selected option.</summary>
+        public static Dictionary<string, string> Fields(string html)
+        {
+            var form = new Dictionary<string, string>();
+            foreach (Match m in Regex.Matches(html, "<input[^>]*>", RegexOptions.IgnoreCase))
+            {
+                string name = Attr(m.Value, "name"), type = (Attr(m.Value, "type") ?? "text").ToLower();
+                if (name == null || type == "image" || type == "submit" || type == "button") continue;
+                if ((type == "checkbox" || type == "radio") && !Regex.IsMatch(m.Value, "checked", RegexOptions.IgnoreCase)) continue;
+                form[name] = HttpUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
+            }
+            foreach (Match m in Regex.Matches(html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
+            {
+                var opt = Regex.Match(m.Groups[2].Value, "<option[^>]*selected[^>]*value=\"([^\"]*)\"", RegexOptions.IgnoreCase);
+                if (!opt.Success) opt = Regex.Match(m.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"", RegexOptions.IgnoreCase);
+                if (opt.Success) form[m.Groups[1].Value] = HttpUtility.HtmlDecode(opt.Groups[1].Value);
+            }
+            foreach (Match m in Regex.Matches(html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
+                form[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+            return form;
+        }
+
+        public static string Attr(string tag, string name)
+        {
+            var m = Regex.Match(tag, "\\s" + name + "=\"([^\"]*)\"", RegexOptions.IgnoreCase);
+            return m.Success ? m.Groups[1].Value : null;
+        }
+    }
+}
