@@ -8,6 +8,7 @@ ROOT=$PWD
 WEB=$ROOT/001_galviVo/src
 RUN=$ROOT/.run
 FCGI=9123
+DBPORT=14330
 export MONO_IOMAP=all
 
 build() {
@@ -23,9 +24,13 @@ wait_port() {
     return 1
 }
 
+# start DBFILE: the SQL Server stand-in on DBPORT over DBFILE, then the host
 start() {
     stop
     mkdir -p "$RUN"
+    nohup dotnet "$ROOT/stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll" $DBPORT "$1" "$WEB/App_Data/schema.sql" > "$RUN/sqlserver.log" 2>&1 &
+    echo $! > "$RUN/sqlserver.pid"
+    wait_port $DBPORT
     sed -e "s|@RUN@|$RUN|g" -e "s|@WEB@|$WEB|g" -e "s|@FCGI@|$FCGI|g" "$ROOT/conf/nginx.conf" > "$RUN/nginx.conf"
     nohup fastcgi-mono-server4 "/applications=/:$WEB" "/socket=tcp:127.0.0.1:$FCGI" > "$RUN/fastcgi.log" 2>&1 &
     echo $! > "$RUN/fastcgi.pid"
@@ -37,18 +42,20 @@ start() {
 stop() {
     [ -f "$RUN/nginx.pid" ] && kill "$(cat "$RUN/nginx.pid")" 2>/dev/null || true
     [ -f "$RUN/fastcgi.pid" ] && kill "$(cat "$RUN/fastcgi.pid")" 2>/dev/null || true
-    rm -f "$RUN/nginx.pid" "$RUN/fastcgi.pid"
+    [ -f "$RUN/sqlserver.pid" ] && kill "$(cat "$RUN/sqlserver.pid")" 2>/dev/null || true
+    rm -f "$RUN/nginx.pid" "$RUN/fastcgi.pid" "$RUN/sqlserver.pid"
 }
 
 case "${1:-}" in
     start)
         build
-        start
+        start "$WEB/App_Data/galviVo.db"
         echo "Sign in at http://127.0.0.1:8080/Setup/sys_login.aspx"
         ;;
     test)
         build
-        start
+        rm -f "$RUN"/test.db*
+        start "$RUN/test.db"
         trap stop EXIT
         RUNNER=$(ls -d ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472)/xunit.console.exe
         status=0

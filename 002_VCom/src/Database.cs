@@ -1,6 +1,8 @@
 using System;
 using System.Web;
+using System.Data;
 using System.Data.SqlClient;
+using System.Configuration;
 
 namespace VCom
 {
@@ -23,7 +25,7 @@ namespace VCom
 				// instance.
 				if(conn== null)
 				{
-                    conn = new SqlConnection("server=db.example;database=AppDb;uid=YOUR_DB_USER;pwd=YOUR_DB_PASSWORD");
+                    conn = new SqlConnection(ConfigurationManager.ConnectionStrings["galviVo"].ConnectionString);
                     conn.Open();
 				}
 				
@@ -35,6 +37,31 @@ namespace VCom
 				System.Console.WriteLine("The following exception was raised: " + e.Message);
 			}
 		}	
+
+		/// <summary>
+		/// 执行查询，返回数据集
+		/// </summary>
+		public DataSet getDataSet(string sql)
+		{
+			DataSet ds = new DataSet();
+			new SqlDataAdapter(sql, conn).Fill(ds);
+			conn.Close();
+			return ds;
+		}
+
+		/// <summary>
+		/// 执行查询，返回第一行第一列的整数值（无记录时为0）
+		/// </summary>
+		public int get_data_int(string sql)
+		{
+			if(conn.State != ConnectionState.Open)
+			{
+				conn.Open();
+			}
+			object o = new SqlCommand(sql, conn).ExecuteScalar();
+			conn.Close();
+			return Convert.ToInt32(o);
+		}
 
 		/// <summary>
 		/// 关闭连接

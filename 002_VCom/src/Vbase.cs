@@ -10,9 +10,25 @@ namespace VCom
 	using System.Data.SqlTypes;
 	using System.Data.SqlClient;
 	/// <summary>
-	/// Declares no members; the listed imports are unused by this body.
+	/// 服务器组件：页面调用的数据访问与公用方法
 	/// </summary>
 	public class Vbase
 	{
+		private Database db;
+
+		/// <summary>
+		/// 数据库连接，第一次使用时打开
+		/// </summary>
+		public Database data_mssql
+		{
+			get
+			{
+				if(db == null)
+				{
+					db = new Database();
+				}
+				return db;
+			}
+		}
 	}
 }
