@@ -30,6 +30,9 @@ namespace galviVo.Base
 		
 		public class ColumnTemplate1:System.Web.UI.ITemplate 
 		{   
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			static ColumnTemplate1(){   evronor.Startup();}
 		}
  

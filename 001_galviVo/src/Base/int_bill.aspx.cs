@@ -38,16 +38,25 @@ namespace galviVo.Base
 		
 		public class ColumnTemplate1:System.Web.UI.ITemplate 
 		{   
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			static ColumnTemplate1(){   evronor.Startup();}
 		}
 
 		public class ColumnTemplate2:System.Web.UI.ITemplate 
 		{   
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			static ColumnTemplate2(){   evronor.Startup();}
 		}
 
 		public class ColumnTemplate3:System.Web.UI.ITemplate 
 		{   
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			static ColumnTemplate3(){   evronor.Startup();}
 		}
 

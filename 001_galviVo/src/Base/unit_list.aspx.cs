@@ -26,6 +26,9 @@ namespace galviVo.Base
 		   //define binding information
 		   public partial class ColumnTemplate1 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate1()
 				{

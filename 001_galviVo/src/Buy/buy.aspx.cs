@@ -97,7 +97,7 @@ namespace galviVo.Buy
 		   /// SCM is the business-logic object used for order work.
 		   /// </summary>
 		   private SCM p_order = new SCM();//业务逻辑
-		   private Setup st=new Setup();
+		   private VCom.Setup st=new VCom.Setup();
 		   /// <summary>
 		   /// recordID and IDS start at 0 on every request, because the page object is created anew
 		   /// each time.
@@ -109,6 +109,9 @@ namespace galviVo.Buy
 	      //define binding information
 		   public partial class ColumnTemplate1 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate1()
 				{
@@ -120,6 +123,9 @@ namespace galviVo.Buy
 		
 		   public partial class ColumnTemplate2 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate2()
 				{
@@ -130,6 +136,9 @@ namespace galviVo.Buy
 		   //define binding information
 		   public partial class ColumnTemplate3 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate3()
 				{
@@ -138,6 +147,9 @@ namespace galviVo.Buy
 		   }
 		   public partial class ColumnTemplate4 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate4()
 				{
@@ -146,6 +158,9 @@ namespace galviVo.Buy
 		   }
 		   public partial class ColumnTemplate5 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate5()
 				{

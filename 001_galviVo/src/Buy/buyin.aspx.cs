@@ -100,7 +100,7 @@ namespace galviVo.Buy
 		   
 		private Vbase bs = new Vbase(); //引用服务器组建
 		private SCM p_order = new SCM();//业务逻辑
-		private Setup st=new Setup();
+		private VCom.Setup st=new VCom.Setup();
 		/// <summary>
 		/// IDS starts at 0 on every request.
 		/// </summary>
@@ -110,6 +110,9 @@ namespace galviVo.Buy
 	    //define binding information
 		   public partial class ColumnTemplate1 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate1()
 				{
@@ -121,6 +124,9 @@ namespace galviVo.Buy
 		
 		   public partial class ColumnTemplate2 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate2()
 				{
@@ -131,6 +137,9 @@ namespace galviVo.Buy
 		   //define binding information
 		   public partial class ColumnTemplate3 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate3()
 				{
@@ -139,6 +148,9 @@ namespace galviVo.Buy
 		   }
 		   public partial class ColumnTemplate4 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate4()
 				{
@@ -147,6 +159,9 @@ namespace galviVo.Buy
 		   }
 		   public partial class ColumnTemplate5 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate5()
 				{

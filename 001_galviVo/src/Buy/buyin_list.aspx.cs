@@ -72,6 +72,9 @@ namespace galviVo.Buy
 		   //define binding information
 		   public partial class ColumnTemplate1 : ITemplate
 		   {
+		   	public void InstantiateIn(System.Web.UI.Control container)
+		   	{
+		   	}
 			
 				public ColumnTemplate1()
 				{

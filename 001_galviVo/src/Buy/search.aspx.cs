@@ -31,6 +31,6 @@ namespace galviVo.Buy
         /// </summary>
         Vbase object_comfun = new Vbase();
         VCom.SCM object_pubstr = new VCom.SCM();
-        Setup object_syps = new Setup();
+        VCom.Setup object_syps = new VCom.Setup();
     }
 }

@@ -76,7 +76,7 @@ namespace galviVo.Finance
         protected System.Web.UI.WebControls.TextBox Textbox4;
         Vbase object_comfun = new Vbase();
         VCom.SCM object_pubstr = new VCom.SCM();
-        Setup object_sys=new Setup();
+        VCom.Setup object_sys=new VCom.Setup();
          protected System.Web.UI.WebControls.TextBox txt_tmp;
         /// <summary>
         /// This grid is created here as an empty DataGrid on every request.

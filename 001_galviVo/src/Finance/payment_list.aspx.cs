@@ -7,6 +7,7 @@ namespace galviVo.Finance
 	using System.Web.UI.WebControls.WebParts;
 	using System.Web.UI.HtmlControls;
 	using VCom;
+	using MyDataGrid = galviVo.Inc.MDataGrid;
 
 	/// <summary>
 	/// Search and list page for payment vouchers. It filters by corporation where the other list

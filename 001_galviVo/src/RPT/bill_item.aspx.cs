@@ -51,6 +51,9 @@ namespace galviVo.RPT {
         protected System.Web.UI.HtmlControls.HtmlGenericControl DTable;
 
         public partial class ColumnTemplate1 : ITemplate {
+            public void InstantiateIn(System.Web.UI.Control container)
+            {
+            }
             
         }
     }

@@ -50,6 +50,9 @@ namespace galviVo.RPT {
         private int intRowCount;
 
         public partial class ColumnTemplate1 : ITemplate {
+            public void InstantiateIn(System.Web.UI.Control container)
+            {
+            }
         }
     }
 }

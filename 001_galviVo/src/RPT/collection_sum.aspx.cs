@@ -55,6 +55,9 @@ namespace galviVo.RPT
 		#region class
 		public partial class ColumnTemplate1 : ITemplate
 		{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			
 		}
 		#endregion

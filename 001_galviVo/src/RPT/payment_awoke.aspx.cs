@@ -61,6 +61,9 @@ namespace galviVo.RPT
 		protected System.Web.UI.WebControls.TextBox txt_mystr;
 
 		public partial class ColumnTemplate1 :ITemplate { 
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 		}
 	}
 }

@@ -57,6 +57,9 @@ namespace galviVo.RPT
 		private static int intRecordCount=0;
 
 		public partial class ColumnTemplate1 :ITemplate { 
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 		}
 	}
 }

@@ -42,6 +42,9 @@ namespace galviVo.RPT
 		protected System.Web.UI.HtmlControls.HtmlGenericControl DTable;
 
 		public partial class ColumnTemplate1 :ITemplate { 
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 		}
 		/// <summary>
 		/// A new SCM is created for every page instance and lasts only for one request.

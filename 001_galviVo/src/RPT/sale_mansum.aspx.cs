@@ -50,6 +50,9 @@ namespace galviVo.RPT
 		private static int intRecordCount=0;
 
 		public partial class ColumnTemplate1 :ITemplate { 
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 		}
 		/// <summary>
 		/// A new SCM is created for every page instance and lasts only for one request.

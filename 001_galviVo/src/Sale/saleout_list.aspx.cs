@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Microsoft.Web.UI.WebControls;
-using evronor;
 using VCom;
 using galviVo.Inc;
 using System.Web;
@@ -37,6 +36,9 @@ namespace galviVo.Sale {
 		#region ##数据列表初始化
 		//############模板列1
 		public partial class ColumnTemplate1 : System.Web.UI.ITemplate{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 		    public ColumnTemplate1(){}
 		    static ColumnTemplate1() {
 		        evronor.Startup();

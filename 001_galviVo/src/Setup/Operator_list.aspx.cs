@@ -43,6 +43,9 @@ namespace galviVo.Setup
 
 		public partial class ColumnTemplate1 : ITemplate
 		{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			/// <summary>
 			/// Column templates are instantiated per grid column and hold no state of their own.
 			/// </summary>

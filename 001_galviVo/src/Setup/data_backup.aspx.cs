@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Web.Mail;
 using Microsoft.Web.UI.WebControls;
-using evronor;
 using VCom;
 using System.Web;
 using System.Web.UI;

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Microsoft.Web.UI.WebControls;
-using evronor;
 using VCom;
 
 using System.Web;

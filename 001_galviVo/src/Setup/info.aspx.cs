@@ -1,5 +1,4 @@
 using Microsoft.Web.UI.WebControls;
-using evronor;
 using VCom;
 
 using System.Web;

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Microsoft.Web.UI.WebControls;
-using evronor;
 using VCom;
 
 using System.Web;
@@ -38,6 +37,9 @@ namespace galviVo.Setup {
 	    private VCom.Setup bll = new VCom.Setup();
         private Vbase bc=new Vbase();
 		public partial class ColumnTemplate1 : System.Web.UI.ITemplate{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 		    public ColumnTemplate1(){}
 		    static ColumnTemplate1() {
 		        evronor.Startup();

@@ -66,18 +66,30 @@ namespace galviVo.Stock
 		private SCM scm = new SCM();
 		public partial class ColumnTemplate1 : ITemplate
 		{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			public ColumnTemplate1(){}
 		}
 		public partial class ColumnTemplate2 : ITemplate
 		{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			public ColumnTemplate2(){}
 		}
 		public partial class ColumnTemplate3 : ITemplate
 		{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			public ColumnTemplate3(){}
 		}
 		public partial class ColumnTemplate5 : ITemplate
 		{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			public ColumnTemplate5(){}
 		}
 		/// <summary>

@@ -66,6 +66,9 @@ namespace galviVo.Stock
 
 		public partial class ColumnTemplate1 : ITemplate
 		{
+			public void InstantiateIn(System.Web.UI.Control container)
+			{
+			}
 			public ColumnTemplate1(){}
 		}
 	}
