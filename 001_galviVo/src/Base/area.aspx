@@ -1,16 +1,16 @@
 <%@ Page Language="C#" AutoEventWireup="false" Inherits="galviVo.Base.area" %>
 <html>
-<head><title>销售区域</title></head>
+<head><title>area</title></head>
 <body>
 <form id="Form1" method="post" runat="server">
 <table>
-<tr><td>区域名称：</td><td><asp:TextBox id="txtarea_name" runat="server" /></td></tr>
-<tr><td colspan="2">
+<tr><td>区域名称</td><td><asp:TextBox id="txtarea_name" runat="server" /></td></tr>
+<tr><td>txt_flag</td><td><asp:TextBox id="txt_flag" runat="server" /></td></tr>
+</table>
+<div>
 <asp:ImageButton id="btn_ok" runat="server" AlternateText="确定" />
 <asp:ImageButton id="btn_cel" runat="server" AlternateText="取消" />
-</td></tr>
-</table>
-<asp:TextBox id="txt_flag" runat="server" style="display:none" />
+</div>
 </form>
 </body>
 </html>

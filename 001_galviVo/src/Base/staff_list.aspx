@@ -1,0 +1,36 @@
+<%@ Page Language="C#" AutoEventWireup="false" Inherits="galviVo.Base.staff_list" %>
+<html>
+<head><title>staff_list</title></head>
+<body>
+<form id="Form1" method="post" runat="server">
+<table>
+<tr><td>txt_myID</td><td><asp:TextBox id="txt_myID" runat="server" /></td></tr>
+<tr><td>txt_mystr</td><td><asp:TextBox id="txt_mystr" runat="server" /></td></tr>
+<tr><td>txt_exp</td><td><asp:TextBox id="txt_exp" runat="server" /></td></tr>
+<tr><td>txt_myIDS</td><td><asp:TextBox id="txt_myIDS" runat="server" /></td></tr>
+<tr><td>关键字</td><td><asp:TextBox id="txt_keyword" runat="server" /></td></tr>
+<tr><td>Label1</td><td><asp:Label id="Label1" runat="server" /></td></tr>
+<tr><td>Label3</td><td><asp:Label id="Label3" runat="server" /></td></tr>
+<tr><td>Label2</td><td><asp:Label id="Label2" runat="server" /></td></tr>
+<tr><td>职员部门</td><td><asp:DropDownList id="dblstaff_dept" runat="server" /></td></tr>
+</table>
+<div>
+<asp:ImageButton id="btn_add" runat="server" AlternateText="新增" />
+<asp:ImageButton id="btn_edit" runat="server" AlternateText="修改" />
+<asp:ImageButton id="btn_del" runat="server" AlternateText="删除" />
+<asp:ImageButton id="btn_export" runat="server" AlternateText="导出" />
+<asp:ImageButton id="btn_print" runat="server" AlternateText="打印" />
+<asp:ImageButton id="btn_exit" runat="server" AlternateText="退出" />
+<asp:ImageButton id="btn_export2" runat="server" AlternateText="导出" />
+<asp:LinkButton id="lb_add" runat="server" Text="新增" />
+<asp:LinkButton id="lb_edit" runat="server" Text="修改" />
+<asp:LinkButton id="lb_del" runat="server" Text="删除" />
+<asp:LinkButton id="lb_export" runat="server" Text="导出" />
+<asp:LinkButton id="lb_print" runat="server" Text="打印" />
+<asp:LinkButton id="lb_exit" runat="server" Text="退出" />
+<asp:ImageButton id="btn_search2" runat="server" AlternateText="查询" />
+</div>
+<div id="DTable" runat="server"></div>
+</form>
+</body>
+</html>

@@ -1,0 +1,17 @@
+<%@ Page Language="C#" AutoEventWireup="false" Inherits="galviVo.Base.storage" %>
+<html>
+<head><title>storage</title></head>
+<body>
+<form id="Form1" method="post" runat="server">
+<table>
+<tr><td>仓库名称</td><td><asp:TextBox id="txtstorage_name" runat="server" /></td></tr>
+<tr><td>仓库备注</td><td><asp:TextBox id="txtstorage_remark" runat="server" /></td></tr>
+<tr><td>txt_flag</td><td><asp:TextBox id="txt_flag" runat="server" /></td></tr>
+</table>
+<div>
+<asp:ImageButton id="btn_ok" runat="server" AlternateText="确定" />
+<asp:ImageButton id="btn_cel" runat="server" AlternateText="取消" />
+</div>
+</form>
+</body>
+</html>
