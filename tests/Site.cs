@@ -37,6 +37,14 @@ namespace Tests
             return Send(req, Encoding.UTF8.GetBytes(body.ToString()));
         }
 
+        /// <summary>Signs in as the operator that a new install has (admin / admin), as the sign-in page asks.</summary>
+        public Site SignIn()
+        {
+            Get("Setup/sys_login.aspx");
+            Post(new Dictionary<string, string> { { "txtPassword", "admin" } }, "btn_ok");
+            return this;
+        }
+
         string Send(HttpWebRequest req, byte[] body)
         {
             req.CookieContainer = Cookies;

@@ -39,12 +39,14 @@ namespace VCom
 		}	
 
 		/// <summary>
-		/// 执行查询，返回数据集
+		/// 执行查询（可带参数），返回数据集
 		/// </summary>
-		public DataSet getDataSet(string sql)
+		public DataSet getDataSet(string sql, params SqlParameter[] parameters)
 		{
 			DataSet ds = new DataSet();
-			new SqlDataAdapter(sql, conn).Fill(ds);
+			SqlDataAdapter da = new SqlDataAdapter(sql, conn);
+			da.SelectCommand.Parameters.AddRange(parameters);
+			da.Fill(ds);
 			conn.Close();
 			return ds;
 		}

@@ -5,3 +5,13 @@ create table storage (
     title nvarchar(50) not null
 )
 go
+
+-- 操作员：新安装以 admin / admin 登录
+create table evronor_sunbase_oper (
+    id int identity(1,1) primary key,
+    name nvarchar(50) not null,
+    oper_pwd nvarchar(50) not null default ''
+)
+go
+insert into evronor_sunbase_oper(name, oper_pwd) values('admin', 'admin')
+go

@@ -8,6 +8,8 @@ using VCom;
 using System.Data.OleDb;
 using System.Management;
 using System.Runtime;
+using System.Data;
+using System.Data.SqlClient;
 
 namespace galviVo.Setup {
     /// <summary>
@@ -48,5 +50,52 @@ namespace galviVo.Setup {
         /// </summary>
         private VCom.Setup vs = new VCom.Setup();
 
+        private void Page_Load(object sender, System.EventArgs e) {
+            if (!Page.IsPostBack) {
+                // 操作员列表
+                this.dblstaff_id.DataSource = vc.data_mssql.getDataSet("select id,name from evronor_sunbase_oper order by id asc");
+                this.dblstaff_id.DataValueField = "id";
+                this.dblstaff_id.DataTextField = "name";
+                this.dblstaff_id.DataBind();
+            }
+        }
+
+        #region Web 窗体设计器生成的代码
+        override protected void OnInit(EventArgs e) {
+            InitializeComponent();
+            base.OnInit(e);
+        }
+
+        private void InitializeComponent() {
+            this.btn_ok.Click += new System.Web.UI.ImageClickEventHandler(this.btn_ok_Click);
+            this.btn_cel.Click += new System.Web.UI.ImageClickEventHandler(this.btn_cel_Click);
+            this.btn_exit.Click += new System.Web.UI.ImageClickEventHandler(this.btn_cel_Click);
+            this.Load += new System.EventHandler(this.Page_Load);
+        }
+        #endregion
+
+        /// <summary>
+        /// 登录：密码正确时记下操作员（Session 与 Cookie），进入基础资料菜单；否则提示
+        /// </summary>
+        private void btn_ok_Click(object sender, System.Web.UI.ImageClickEventArgs e) {
+            DataTable dt = vc.BindReader("select id,name from evronor_sunbase_oper where id=@id and oper_pwd=@pwd", new SqlParameter[] {
+                new SqlParameter("@id", this.dblstaff_id.SelectedValue),
+                new SqlParameter("@pwd", this.txtPassword.Text) });
+            if (this.txtPassword.Text == "" || dt.Rows.Count == 0) {
+                this.lb_state.Text = "密码错误，请重新输入！";
+                return;
+            }
+            Session["Users"] = dt.Rows[0]["name"].ToString();
+            Session["UserID"] = dt.Rows[0]["id"].ToString();
+            Response.Cookies.Add(new HttpCookie("evronor_sunbase_oper_name", HttpUtility.UrlEncode(dt.Rows[0]["name"].ToString())));
+            Response.Redirect("../Base/index.aspx");
+        }
+
+        /// <summary>
+        /// 取消、退出：关闭登录窗口
+        /// </summary>
+        private void btn_cel_Click(object sender, System.Web.UI.ImageClickEventArgs e) {
+            Response.Write("<script language=javascript>window.close();</script>");
+        }
     }
 }
