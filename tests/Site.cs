@@ -3,7 +3,6 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
-using System.Web;
 
 namespace Tests
 {
@@ -30,7 +29,7 @@ namespace Tests
             if (button != null) { form[button + ".x"] = "1"; form[button + ".y"] = "1"; }
             var body = new StringBuilder();
             foreach (var kv in form)
-                body.Append(body.Length == 0 ? "" : "&").Append(HttpUtility.UrlEncode(kv.Key)).Append('=').Append(HttpUtility.UrlEncode(kv.Value));
+                body.Append(body.Length == 0 ? "" : "&").Append(WebUtility.UrlEncode(kv.Key)).Append('=').Append(WebUtility.UrlEncode(kv.Value));
             var req = WebRequest.CreateHttp(new System.Uri(new System.Uri(Url), Action(Html)));
             req.Method = "POST";
             req.ContentType = "application/x-www-form-urlencoded";
@@ -69,7 +68,7 @@ namespace Tests
         static string Action(string html)
         {
             var m = Regex.Match(html, "<form[^>]*action=\"([^\"]*)\"", RegexOptions.IgnoreCase);
-            return m.Success ? HttpUtility.HtmlDecode(m.Groups[1].Value) : "";
+            return m.Success ? WebUtility.HtmlDecode(m.Groups[1].Value) : "";
         }
 
         /// <summary>The named inputs of the page that a browser would send: text and hidden boxes, checked boxes, the selected option.</summary>
@@ -81,16 +80,16 @@ namespace Tests
                 string name = Attr(m.Value, "name"), type = (Attr(m.Value, "type") ?? "text").ToLower();
                 if (name == null || type == "image" || type == "submit" || type == "button") continue;
                 if ((type == "checkbox" || type == "radio") && !Regex.IsMatch(m.Value, "checked", RegexOptions.IgnoreCase)) continue;
-                form[name] = HttpUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
+                form[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
             }
             foreach (Match m in Regex.Matches(html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
             {
                 var opt = Regex.Match(m.Groups[2].Value, "<option[^>]*selected[^>]*value=\"([^\"]*)\"", RegexOptions.IgnoreCase);
                 if (!opt.Success) opt = Regex.Match(m.Groups[2].Value, "<option[^>]*value=\"([^\"]*)\"", RegexOptions.IgnoreCase);
-                if (opt.Success) form[m.Groups[1].Value] = HttpUtility.HtmlDecode(opt.Groups[1].Value);
+                if (opt.Success) form[m.Groups[1].Value] = WebUtility.HtmlDecode(opt.Groups[1].Value);
             }
             foreach (Match m in Regex.Matches(html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
-                form[m.Groups[1].Value] = HttpUtility.HtmlDecode(m.Groups[2].Value);
+                form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
             return form;
         }
 

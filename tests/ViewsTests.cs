@@ -2,6 +2,8 @@ using System.IO;
 using System.Linq;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     public class ViewsTests
@@ -11,7 +13,7 @@ namespace Tests
         [Fact]
         public void Every_page_opens_with_its_form()
         {
-            var site = new Site();
+            var site = new Site().SignIn();
             var pages = Directory.GetFiles(WebRoot, "*.aspx", SearchOption.AllDirectories)
                 .Select(f => f.Substring(WebRoot.Length + 1).Replace('\\', '/')).ToList();
             Assert.True(pages.Count > 100);

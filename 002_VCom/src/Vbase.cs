@@ -41,6 +41,58 @@ namespace VCom
 		}
 
 		/// <summary>
+		/// 执行查询，返回第 page 页（每页 pageSize 条）的记录
+		/// </summary>
+		public DataTable PageReader(string sql, int page, int pageSize)
+		{
+			DataTable all = BindReader(sql, null);
+			DataTable rows = all.Clone();
+			for(int i = (page < 1 ? 0 : page - 1) * pageSize; i < all.Rows.Count && rows.Rows.Count < pageSize; i++)
+			{
+				rows.ImportRow(all.Rows[i]);
+			}
+			return rows;
+		}
+
+		/// <summary>
+		/// 列表名转换为 FROM 之后的数据源（带调用者 SQL 所用的别名）：vprovider 供应商(a)，vstaff 职员(b)，p_order 付款类别
+		/// </summary>
+		public string dataConversion(string name)
+		{
+			switch(name)
+			{
+				case "vprovider":
+					return "vprovider a";
+				case "vstaff":
+					return "vstaff b";
+				default:
+					return name;
+			}
+		}
+
+		/// <summary>
+		/// 列表的记录数；条件中的 order by 与计数无关，去掉
+		/// </summary>
+		public int PageCountCell(string name, char alias, string condition)
+		{
+			int order = condition.ToLower().IndexOf("order by");
+			if(order >= 0)
+			{
+				condition = condition.Substring(0, order);
+			}
+			return data_mssql.get_data_int("select count(*) from " + dataConversion(name) + " where 1=1 " + condition);
+		}
+
+		/// <summary>
+		/// 列表中某条记录（按 id）某一列的值，没有该记录时返回空字符串
+		/// </summary>
+		public string PValues(string name, string column, string id)
+		{
+			DataTable table = BindReader("select " + column + " from " + dataConversion(name) + " where id=@id", new SqlParameter[] { new SqlParameter("@id", id) });
+			return table.Rows.Count == 0 ? "" : table.Rows[0][0].ToString();
+		}
+
+		/// <summary>
 		/// 读取Cookie的值，没有该Cookie时返回空字符串
 		/// </summary>
 		public string getcookievalue(HttpCookieCollection cookies, string name)

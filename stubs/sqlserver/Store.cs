@@ -26,7 +26,7 @@ class Result
 class Store
 {
     const RegexOptions I = RegexOptions.IgnoreCase;
-    static readonly Regex Function = new(@"^\s*create\s+function\s+(?:dbo\.)?(\w+)\s*\(([^)]*)\)\s*returns\s.*?\bas\s+begin\s+return\s*(.*?)\s*end\s*;?\s*$", I | RegexOptions.Singleline);
+    static readonly Regex Function = new(@"^\s*create\s+function\s+(?:dbo\.)?(\w+)\s*\(((?:[^()]|\([^()]*\))*)\)\s*returns\s.*?\bas\s+begin\s+return\s*(.*?)\s*end\s*;?\s*$", I | RegexOptions.Singleline);
     static readonly Regex Top = new(@"\bselect(\s+distinct)?\s+top\s*(?:\(\s*(\d+)\s*\)|(\d+))\s", I);
     readonly string connectionString;
     readonly List<(string Name, string[] Params, string Body)> functions = new();

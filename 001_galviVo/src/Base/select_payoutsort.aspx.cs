@@ -34,7 +34,7 @@ namespace galviVo.Base
         /// </summary>
         protected void Page_Load(object sender, EventArgs e)
         {
-			Base o_base = new Base();
+			Vbase o_base = new Vbase();
 			MyDataGrid.BorderWidth = 0;
 			MyDataGrid.CellPadding = 0;
 			MyDataGrid.Width = 290;
@@ -48,6 +48,9 @@ namespace galviVo.Base
 			MyDataGrid.AllowCustomPaging=true;
 			MyDataGrid.Visible=true;
 			MyDataGrid.PageSize=10;
+			TemplateColumn choose = new TemplateColumn();
+			choose.ItemTemplate = new ColumnTemplate1();
+			MyDataGrid.Columns.Add(choose);
 	        int PageIndex=1 ; 	//当前页
 	      
           if(Page.IsPostBack==false)
@@ -71,12 +74,28 @@ namespace galviVo.Base
 			public ColumnTemplate1()
 			{
    			}
+
+			// 选择按钮：把本行的值填入页面的文本框
+			public void InstantiateIn(Control container)
+			{
+				HtmlInputButton choose = new HtmlInputButton("button");
+				choose.Value = "选择";
+				choose.DataBinding += new EventHandler(this.BindChoose);
+				container.Controls.Add(choose);
+			}
+
+			private void BindChoose(object sender, EventArgs e)
+			{
+				HtmlInputButton choose = (HtmlInputButton)sender;
+				object row = ((DataGridItem)choose.NamingContainer).DataItem;
+				choose.Attributes.Add("onclick", "document.getElementById('txt_myID').value='" + HttpUtility.JavaScriptStringEncode(DataBinder.Eval(row, "id").ToString()) + "';document.getElementById('txt_myname').value='" + HttpUtility.JavaScriptStringEncode(DataBinder.Eval(row, "name").ToString()) + "';");
+			}
 		}
 		
 		//order_list
 		private int order_list(string myOrder,SqlParameter[] myParms, string keyword)
 		{
-			Base o_base = new Base();
+			Vbase o_base = new Vbase();
 			DataTable myTable = new DataTable();
 			int intResultCount;
 			string myCmdText,myText;
@@ -93,7 +112,7 @@ namespace galviVo.Base
 		//lb_bind( )
 		private int lb_mybind(int o_pagenumber)
 		{
-			Base o_base = new Base();
+			Vbase o_base = new Vbase();
 			DataTable myTable = new DataTable();
 			int intResultCount;
 			string myCmdText,myText;
@@ -111,7 +130,7 @@ namespace galviVo.Base
 		
 		     
 			    // A page number past the last page is clamped to the last page.
-			    if ( o_pagenumber >MyDataGrid.PageCount )
+			    if ( MyDataGrid.PageCount>0 && o_pagenumber >MyDataGrid.PageCount )
 			     {
 				MyDataGrid.CurrentPageIndex = MyDataGrid.PageCount - 1;
 			     }

@@ -50,7 +50,7 @@ namespace galviVo.Base
 
         protected void Page_Load(object sender, EventArgs e)
         {
-			Base o_base = new Base();
+			Vbase o_base = new Vbase();
 			MyDataGrid.BorderWidth = 0;
 			MyDataGrid.CellPadding = 0;
 			MyDataGrid.Width = 290;
@@ -62,6 +62,9 @@ namespace galviVo.Base
 			MyDataGrid.AllowCustomPaging=true;
 			MyDataGrid.Visible=true;
 			MyDataGrid.PageSize=10;
+			TemplateColumn choose = new TemplateColumn();
+			choose.ItemTemplate = new ColumnTemplate1();
+			MyDataGrid.Columns.Add(choose);
 	   
 	          // Throws if the session has no "Users" entry.
 	          name=Session["Users"].ToString(); 
@@ -99,12 +102,28 @@ namespace galviVo.Base
 			public ColumnTemplate1()
 			{
    			}
+
+			// 选择按钮：把本行的值填入页面的文本框
+			public void InstantiateIn(Control container)
+			{
+				HtmlInputButton choose = new HtmlInputButton("button");
+				choose.Value = "选择";
+				choose.DataBinding += new EventHandler(this.BindChoose);
+				container.Controls.Add(choose);
+			}
+
+			private void BindChoose(object sender, EventArgs e)
+			{
+				HtmlInputButton choose = (HtmlInputButton)sender;
+				object row = ((DataGridItem)choose.NamingContainer).DataItem;
+				choose.Attributes.Add("onclick", "document.getElementById('txt_sort').value='" + HttpUtility.JavaScriptStringEncode(DataBinder.Eval(row, "id").ToString()) + "';document.forms[0].submit();");
+			}
 		}
 
 		//order_list
 		private int order_list(string myOrder,SqlParameter[] myParms, string keyword)
         {
-			Base o_base = new Base();
+			Vbase o_base = new Vbase();
 			DataTable myTable = new DataTable();
 			int intResultCount;
 			string myCmdText,myText,myWhere;
@@ -170,7 +189,7 @@ namespace galviVo.Base
 					  Response.Write(js);
 					 Response.Redirect("back.aspx?txt_myID="+QueryValue(keyword2)+"&txt_myIDS="+QueryValue(this.txt_myIDS.Text)+"");
 		    }
-			Base o_base = new Base();
+			Vbase o_base = new Vbase();
 			DataTable myTable = new DataTable();
 			int intResultCount;
 			string myCmdText,myText,myWhere="";
@@ -216,7 +235,7 @@ namespace galviVo.Base
 				o_pagenumber = 1 ;
 			}
 			
-	        if (o_pagenumber>MyDataGrid.PageCount)
+	        if (MyDataGrid.PageCount>0 && o_pagenumber>MyDataGrid.PageCount)
 			{
 				MyDataGrid.CurrentPageIndex=MyDataGrid.PageCount-1;
 			}
