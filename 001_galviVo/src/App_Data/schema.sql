@@ -59,3 +59,66 @@ begin
     return (select name from evronor_sunbase_property where code = @code)
 end
 go
+
+-- 部门
+create table hrm_department (
+    id int identity(1,1) primary key,
+    name nvarchar(50) not null,
+    title nvarchar(50) null
+)
+go
+
+-- 出库单（chitty_type 2：其它出库）
+create table store_chittystorageout (
+    id int identity(1,1) primary key,
+    chitty_type int not null default 2,
+    storageout_id nvarchar(50) null,
+    storageout_ym nvarchar(10) null,
+    chitty_addtime datetime null,
+    chitty_dept int null,
+    chitty_mademan int null,
+    chitty_tallyman int null
+)
+go
+
+-- 入库单（chitty_type 12：生产入库）
+create table store_chittystoragein (
+    id int identity(1,1) primary key,
+    chitty_type int not null default 12,
+    storagein_id nvarchar(50) null,
+    storagein_ym nvarchar(10) null,
+    chitty_code nvarchar(50) null,
+    chitty_con nvarchar(50) null,
+    inport_id nvarchar(50) null,
+    staff_id int null,
+    chitty_dept int null,
+    chitty_mademan int null,
+    chitty_tallyman int null
+)
+go
+
+-- 生产出库单
+create table store_product (
+    id int identity(1,1) primary key,
+    chitty_id int null,
+    chitty_ym nvarchar(10) null,
+    chitty_con nvarchar(50) null,
+    staff_id int null,
+    chitty_dept int null,
+    chitty_tally int null,
+    chitty_mademan int null,
+    chitty_tallyman int null
+)
+go
+
+-- 单据明细
+create table store_product_item (
+    id int identity(1,1) primary key,
+    chitty_id int null,
+    store_wareid int null,
+    product int null,
+    storage int null,
+    price decimal(18,2) not null default 0,
+    amount decimal(18,2) not null default 0
+)
+go

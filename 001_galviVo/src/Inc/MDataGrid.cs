@@ -17,6 +17,95 @@ namespace galviVo.Inc
 	]
 	public class MDataGrid : DataGrid 
 	{
+		public MDataGrid()
+		{
+			this.AllowPaging = true;
+			this.PagerStyle.Mode = PagerMode.NumericPages;
+		}
+
+		/// <summary>
+		/// 列表的查询语句；不为空时，表格在显示前执行它并显示当前页
+		/// </summary>
+		public string RecordSql
+		{
+			get { return (string)(ViewState["RecordSql"] ?? ""); }
+			set { ViewState["RecordSql"] = value; }
+		}
+
+		/// <summary>
+		/// 数据表名；调用者都设为空，数据都来自 RecordSql
+		/// </summary>
+		public string TableName
+		{
+			get { return (string)(ViewState["TableName"] ?? ""); }
+			set { ViewState["TableName"] = value; }
+		}
+
+		/// <summary>
+		/// 行链接：此文本后接该行的 id
+		/// </summary>
+		public string AddLinkText
+		{
+			get { return (string)(ViewState["AddLinkText"] ?? ""); }
+			set { ViewState["AddLinkText"] = value; }
+		}
+
+		/// <summary>
+		/// 报表类型：4 为单据列表，各行以 id 为键，链接到 AddLinkText 加该 id
+		/// </summary>
+		public int Rptype
+		{
+			get { return (int)(ViewState["Rptype"] ?? 0); }
+			set { ViewState["Rptype"] = value; }
+		}
+
+		/// <summary>
+		/// 在行首加一格，数据行的格中放入模板的内容（供列表页的 ItemCreated 调用）
+		/// </summary>
+		public void AddTemplateCell(DataGridItem item, ITemplate template)
+		{
+			if(item.ItemType == ListItemType.Pager)
+			{
+				return;
+			}
+			TableCell cell = new TableCell();
+			if(item.ItemType == ListItemType.Item || item.ItemType == ListItemType.AlternatingItem)
+			{
+				template.InstantiateIn(cell);
+			}
+			item.Cells.AddAt(0, cell);
+		}
+
+		/// <summary>
+		/// 转到行中控件 sender 所在行的链接
+		/// </summary>
+		public static void OpenRow(object sender)
+		{
+			DataGridItem item = (DataGridItem)((Control)sender).NamingContainer;
+			MDataGrid grid = (MDataGrid)item.NamingContainer;
+			HttpContext.Current.Response.Redirect(grid.AddLinkText + grid.DataKeys[item.ItemIndex]);
+		}
+
+		protected override void OnPageIndexChanged(DataGridPageChangedEventArgs e)
+		{
+			this.CurrentPageIndex = e.NewPageIndex;
+			base.OnPageIndexChanged(e);
+		}
+
+		protected override void OnPreRender(EventArgs e)
+		{
+			if(this.RecordSql != "")
+			{
+				if(this.Rptype == 4)
+				{
+					this.DataKeyField = "id";
+				}
+				this.DataSource = new VCom.Vbase().data_mssql.getDataSet(this.RecordSql);
+				this.DataBind();
+			}
+			base.OnPreRender(e);
+		}
+
 		/// <summary>
 		/// 模板列中的输入框：按 type 输出输入框，值取自数据行的 BindField 字段，回发后保留所填的值
 		/// </summary>

@@ -54,6 +54,7 @@ namespace galviVo.Stock
         protected void Page_Load(object sender, EventArgs e)
         {
             this.MyDataGrid.ItemCreated += new DataGridItemEventHandler(this.ItemCreated);
+            this.DTable.Controls.Add(this.MyDataGrid);
             
             if(!Page.IsPostBack)
             {
@@ -70,7 +71,7 @@ namespace galviVo.Stock
                 left join hrm_department a4 on a1.chitty_dept=a4.id where 1=1";
                 
                 this.MyDataGrid.TableName = "";
-                this.MyDataGrid.AddLinkText = "produc_add.aspx?aq=";
+                this.MyDataGrid.AddLinkText = "otherout.aspx?aq=";
                 this.MyDataGrid.Rptype = 4;
                 this.txtstaff_id.Attributes.Add("readonly", "true");
                 
@@ -79,10 +80,26 @@ namespace galviVo.Stock
                 if (Request.Params.Get("storageout") != "" & Request.Params.Get("storageout") != null)
                 {
                     // In copy mode, row links open the copy form carrying the encoded outbound id.
-                    this.MyDataGrid.AddLinkText = "produceout_copy.aspx?cmd=copy&storageout=" + HttpUtility.UrlEncode(Request.Params.Get("storageout")) + "&aq";
+                    this.MyDataGrid.AddLinkText = "produceout.aspx?cmd=copy&storageout=" + HttpUtility.UrlEncode(Request.Params.Get("storageout")) + "&aq=";
                 }
 
             }
+        }
+
+        /// <summary>
+        /// 每行行首放 ColumnTemplate1 的按钮
+        /// </summary>
+        private void ItemCreated(object sender, DataGridItemEventArgs e)
+        {
+            this.MyDataGrid.AddTemplateCell(e.Item, new ColumnTemplate1());
+        }
+
+        /// <summary>
+        /// 按钮所在行：转到该行的单据
+        /// </summary>
+        private static void OnAddClick(object sender, EventArgs e)
+        {
+            galviVo.Inc.MDataGrid.OpenRow(sender);
         }
 
         public partial class ColumnTemplate1 : ITemplate

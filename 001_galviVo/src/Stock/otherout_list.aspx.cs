@@ -6,11 +6,10 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
-using galviVo.Inc;
 
 namespace galviVo.Stock
 {
-    public partial class producein_list : System.Web.UI.Page
+    public partial class otherout_list : System.Web.UI.Page
     {
         protected System.Web.UI.WebControls.ImageButton btn_add;
         protected System.Web.UI.WebControls.ImageButton btn_edit;
@@ -30,6 +29,7 @@ namespace galviVo.Stock
         protected System.Web.UI.WebControls.TextBox txt_myID;
         protected System.Web.UI.WebControls.TextBox txt_myIDs;
         protected System.Web.UI.WebControls.TextBox txt_mystr;
+        protected System.Web.UI.WebControls.TextBox txtstaff_id;
         protected System.Web.UI.WebControls.TextBox txt_mademan;
         protected System.Web.UI.WebControls.TextBox txt_tallyman;
         protected System.Web.UI.WebControls.TextBox txt_tally;
@@ -38,15 +38,14 @@ namespace galviVo.Stock
         protected System.Web.UI.WebControls.TextBox txt_begintime;
         protected System.Web.UI.WebControls.Label lb_line;
         protected System.Web.UI.WebControls.TextBox txt_endtime;
+        protected System.Web.UI.WebControls.TextBox txtstaff_name;
+        protected System.Web.UI.WebControls.Image btn_selectstaff;
         protected System.Web.UI.WebControls.ImageButton btn_search2;
         protected System.Web.UI.WebControls.Label Label1;
         protected System.Web.UI.WebControls.Label Label3;
         protected System.Web.UI.WebControls.Label Label2;
         protected System.Web.UI.HtmlControls.HtmlGenericControl DTable;
         private static int intRecordCount;
-        protected System.Web.UI.WebControls.TextBox txtstaff_id;
-        protected System.Web.UI.WebControls.TextBox txtstaff_name;
-        protected System.Web.UI.WebControls.Image btn_selectstaff;
         protected galviVo.Inc.MDataGrid MyDataGrid = new galviVo.Inc.MDataGrid();
 
         VCom.SCM ws = new VCom.SCM();
@@ -55,29 +54,49 @@ namespace galviVo.Stock
         protected void Page_Load(object sender, EventArgs e)
         {
             this.MyDataGrid.ItemCreated += new DataGridItemEventHandler(this.ItemCreated);
+            this.DTable.Controls.Add(this.MyDataGrid);
             
             if(!Page.IsPostBack)
             {
                 this.MyDataGrid.CurrentPageIndex = 0;
+                // Twenty rows per page, starting from the first page on first load.
                 this.MyDataGrid.PageSize = 20;
-                // Lists only chitty_type 12 inbound slips, with the same item-total column as the
-                // outbound list.
-                this.MyDataGrid.RecordSql = "select a1.*,a2.name as mademan_name,a3.name as tallyman_name,a4.name as depart_name,(select sum(price * amount) from store_product_item a where a.chitty_id=a1.id) as chitty_money from store_chittystoragein a1 left join evronor_sunbase_oper a2 on a1.chitty_mademan=a2.id left join evronor_sunbase_oper a3 on a1.chitty_tallyman=a3.id left join hrm_department a4 on a1.chitty_dept=a4.id where 1=1 and chitty_type=12";
+                // Lists only chitty_type 2 slips. chitty_money is the sum of price times amount
+                // over the slip's items, and is NULL for a slip with no items.
+                this.MyDataGrid.RecordSql = "select a1.*,a2.name as mademan_name,a3.name as tallyman_name,a4.name as depart_name,(select sum(price * amount) from store_product_item a where a.chitty_id=a1.id) as chitty_money from store_chittystorageout a1 left join evronor_sunbase_oper a2 on a1.chitty_mademan=a2.id left join evronor_sunbase_oper a3 on a1.chitty_tallyman=a3.id left join hrm_department a4 on a1.chitty_dept=a4.id where 1=1 and chitty_type=2";
                 
                 this.MyDataGrid.TableName = "";
-                this.MyDataGrid.AddLinkText = "producein.aspx?aq=";
+                // The grid appends the record id to this prefix to build each row link.
+                this.MyDataGrid.AddLinkText = "otherout.aspx?aq=";
                 this.MyDataGrid.Rptype = 4;
+                this.txtstaff_id.Attributes.Add("readonly", "true");
 
-
-                // With cmd=audit_list, row links open the audit view instead of the edit form.
-                if (Request.Params.Get("cmd") != null)
+                if (Request.Params.Get("inport") != null)
                 {
-                    if (Request.Params.Get("cmd") == "audit_list")
+                    if (Request.Params.Get("inport") != "")
                     {
-                        this.MyDataGrid.AddLinkText = "producein_tong.aspx?cmd=audit&aq=";
+                        // When opened to pick an import, row links go back to the outbound form
+                        // with the encoded inport id and an "aq" parameter.
+                        this.MyDataGrid.AddLinkText = "otherout.aspx?inport=" + HttpUtility.UrlEncode(Request.Params.Get("inport")) + "&aq=";
                     }
                 }
             }
+        }
+
+        /// <summary>
+        /// 每行行首放 ColumnTemplate1 的按钮
+        /// </summary>
+        private void ItemCreated(object sender, DataGridItemEventArgs e)
+        {
+            this.MyDataGrid.AddTemplateCell(e.Item, new ColumnTemplate1());
+        }
+
+        /// <summary>
+        /// 按钮所在行：转到该行的单据
+        /// </summary>
+        private static void OnAddClick(object sender, EventArgs e)
+        {
+            galviVo.Inc.MDataGrid.OpenRow(sender);
         }
 
         public partial class ColumnTemplate1 : ITemplate
@@ -88,10 +107,10 @@ namespace galviVo.Stock
 
             public void InstantiateIn(System.Web.UI.Control container)
             {
+                // A "修改" (modify) button that posts back through OnAddClick.
                 HtmlInputButton newButton = new HtmlInputButton("button");
                 newButton.Attributes.Add("style", "cursor:hand;border: 0px outset rgb(200,200,200);background-color:transparent");
-                // A "查看" (view) button that posts back through OnAddClick.
-                newButton.Value = "查看";
+                newButton.Value = "修改";
                 newButton.ServerClick += new EventHandler(OnAddClick);
                 container.Controls.Add(newButton);
             }
