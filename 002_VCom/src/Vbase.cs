@@ -93,6 +93,46 @@ namespace VCom
 		}
 
 		/// <summary>
+		/// 单据号：前缀 + 年月(yyyyMM) + 四位序号，如 sun_no("3","OTCK") 为 OTCK2026120003
+		/// </summary>
+		public string sun_no(string n, string prefix)
+		{
+			return prefix + System.DateTime.Now.ToString("yyyyMM") + n.PadLeft(4, '0');
+		}
+
+		/// <summary>
+		/// 日期文本格式化为 yyyy-MM-dd
+		/// </summary>
+		public string sun_format(string dateText)
+		{
+			return System.Convert.ToDateTime(dateText).ToString("yyyy-MM-dd");
+		}
+
+		/// <summary>
+		/// 文本写成 SQL 字符串常量：加单引号，内含的单引号成对
+		/// </summary>
+		public string sun_formatString(string text)
+		{
+			return "'" + text.Replace("'", "''") + "'";
+		}
+
+		/// <summary>
+		/// 金额格式：两位小数
+		/// </summary>
+		public string money(string text)
+		{
+			return System.Convert.ToDecimal(text).ToString("0.00");
+		}
+
+		/// <summary>
+		/// 站点编号（站点设置 id）
+		/// </summary>
+		public string siteid
+		{
+			get { return IniFile.getstring("id"); }
+		}
+
+		/// <summary>
 		/// 读取Cookie的值，没有该Cookie时返回空字符串
 		/// </summary>
 		public string getcookievalue(HttpCookieCollection cookies, string name)

@@ -80,6 +80,7 @@ namespace galviVo.Stock
         VCom.Vbase b = new VCom.Vbase();
         VCom.SCM ws = new VCom.SCM();
         int position = 0;
+        DataTable storages;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -121,6 +122,7 @@ namespace galviVo.Stock
             this.btn_cel.Attributes.Add("onMouseOut", "this.src='/Images/btn_cel.gif'");
 
             this.MyDataGrid.ItemCreated += new DataGridItemEventHandler(this.ItemCreated);
+            this.Dtable.Controls.Add(this.MyDataGrid);
             
             if (!(Page.IsPostBack))
             {
@@ -204,6 +206,7 @@ namespace galviVo.Stock
                             // values; both must be set or the name breaks.
                             recordSql += ",(select (sum(sign) * sum(amount)) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price) as avgamount";
                             recordSql += ",(select avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price group by avgamount) as stock from " + ProdictStr + " and chitty_id=" + this.txt_myIDS.Text;
+                            this.switchDesign(recordSql);
                         }
                     }
                 }
@@ -245,6 +248,7 @@ namespace galviVo.Stock
                     itemcount = (0 > o - 1) ? 1 : o - 1;
 
                     this.txt_itemcount.Text = itemcount.ToString();
+                    this.switchDesign("");
                 }
 
                 if (this.txt_myIDS.Text != "")
@@ -260,15 +264,15 @@ namespace galviVo.Stock
                     // positions 5 to 11 are tied to the grid's column order.
                     for (int count = 1; count <= itemcount; count++)
                     {
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Controls[0].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[0];
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Controls[0].FindControl("C" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[1];
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[6].Text;
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Controls[0].FindControl("dbl_storageout" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('-')[1];
-                        ((System.Web.UI.WebControls.Label)this.MyDataGrid.Controls[0].FindControl("unit" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[5].Text;
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tavgamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[11].Text;
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[0];
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("C" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[1];
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[6].Text;
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("dbl_storageout" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('-')[1];
+                        ((System.Web.UI.WebControls.Label)this.MyDataGrid.Items[count - 1].FindControl("unit" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[5].Text;
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tavgamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[11].Text;
                         // This runs once per row but always copies the same posted total.
                         this.lbchitty_money.Text = Request.Form.Get("hlbchitty_money");
                     }
@@ -290,6 +294,124 @@ namespace galviVo.Stock
             return long.TryParse(value, out number) ? number.ToString() : "0";
         }
 
+        /// <summary>
+        /// 明细表格：有查询时显示查询结果，否则按 txt_myIDS 显示空行；DataKeyField 记各行的键（价格_货位_-仓库），逗号分隔
+        /// </summary>
+        private void switchDesign(string recordSql)
+        {
+            DataTable rows;
+            if (recordSql != "")
+            {
+                rows = this.b.data_mssql.getDataSet(recordSql).Tables[0];
+            }
+            else
+            {
+                rows = new DataTable();
+                foreach (string column in "id,pro_no,product,spec,storage,unit,amount,price,money,remark,stock,avgamount".Split(','))
+                {
+                    rows.Columns.Add(column);
+                }
+                foreach (string key in this.txt_myIDS.Text.Split(','))
+                {
+                    rows.Rows.Add(key, " ", " ", " ", " ", " ", "0", "0.00", "0.00", " ", "0", "0");
+                }
+            }
+            this.MyDataGrid.DataSource = rows;
+            this.MyDataGrid.DataBind();
+            string keys = "";
+            for (int i = 0; i < rows.Rows.Count; i++)
+            {
+                keys += (i == 0) ? "__-" : ",__-";
+            }
+            this.MyDataGrid.DataKeyField = keys;
+        }
+
+        /// <summary>
+        /// 明细行：数据格只供取值，不显示；其后是删除按钮和按行号命名的输入框（D1、C1、dbl_storageout1、tamount1 ...）
+        /// </summary>
+        private void ItemCreated(object sender, DataGridItemEventArgs e)
+        {
+            foreach (TableCell cell in e.Item.Cells)
+            {
+                cell.Visible = false;
+            }
+            if (e.Item.ItemType == ListItemType.Header)
+            {
+                foreach (string title in ",价格,货位,仓库,数量,单价,金额,备注,单位,库存".Split(','))
+                {
+                    TableCell cell = new TableCell();
+                    cell.Text = title;
+                    e.Item.Cells.Add(cell);
+                }
+            }
+            if (e.Item.ItemType != ListItemType.Item && e.Item.ItemType != ListItemType.AlternatingItem)
+            {
+                return;
+            }
+            string n = (e.Item.ItemIndex + 1).ToString();
+            this.AddItemCell(e.Item, new ColumnTemplate1(), null);
+            this.AddItemCell(e.Item, new ColumnTemplate2(), "D" + n);
+            this.AddItemCell(e.Item, new ColumnTemplate3(), "C" + n);
+            if (this.storages == null)
+            {
+                this.storages = this.b.data_mssql.getDataSet("select id,title from storage order by id desc").Tables[0];
+            }
+            DropDownList storage = new DropDownList();
+            storage.Items.Add("");
+            foreach (DataRow row in this.storages.Rows)
+            {
+                storage.Items.Add(new ListItem(row["title"].ToString(), row["id"].ToString()));
+            }
+            this.AddItemCell(e.Item, storage, "dbl_storageout" + n);
+            foreach (string box in "tamount,tprice,tcost,tremark".Split(','))
+            {
+                this.AddItemCell(e.Item, new TextBox(), box + n);
+            }
+            this.AddItemCell(e.Item, new Label(), "unit" + n);
+            this.AddItemCell(e.Item, new TextBox(), "tavgamount" + n);
+        }
+
+        /// <summary>
+        /// 行尾加一格放入控件（模板则放入模板的内容），并给控件命名；下拉框先加一个空项
+        /// </summary>
+        private void AddItemCell(DataGridItem item, object content, string id)
+        {
+            TableCell cell = new TableCell();
+            if (content is ITemplate)
+            {
+                ((ITemplate)content).InstantiateIn(cell);
+            }
+            else
+            {
+                cell.Controls.Add((Control)content);
+            }
+            item.Cells.Add(cell);
+            if (id != null)
+            {
+                cell.Controls[0].ID = id;
+                if (cell.Controls[0] is DropDownList && ((DropDownList)cell.Controls[0]).Items.Count == 0)
+                {
+                    ((DropDownList)cell.Controls[0]).Items.Add("");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 单据明细的 FROM 片段：单据有明细时为一段，以调用者要替换的 &lt;br&gt; 结尾
+        /// </summary>
+        private string get_prodictstr_child(string id)
+        {
+            return this.b.data_mssql.get_data_int("select count(*) from store_product_item where store_wareid=" + SqlId(id)) > 0 ? "<br>" : "";
+        }
+
+        /// <summary>
+        /// 删除按钮：去掉它所在的明细行
+        /// </summary>
+        private static void OnServerClick(object sender, EventArgs e)
+        {
+            ((Control)sender).NamingContainer.Visible = false;
+        }
+
         public partial class ColumnTemplate1 : ITemplate
         {
             public ColumnTemplate1()
@@ -302,7 +424,7 @@ namespace galviVo.Stock
             public void InstantiateIn(System.Web.UI.Control container)
             {
                 HtmlInputButton newButton = new HtmlInputButton("button");
-                newButton.Attributes.Add("onClick", "return confirm('确定将此记录删除吗？')");
+                newButton.Attributes.Add("onClick", "if (!confirm('确定将此记录删除吗？')) return false;");
                 newButton.Attributes.Add("style", "cursor:hand;border: 0px outset rgb(200,200,200);background-color:transparent");
                 newButton.Value = "删除";
                 newButton.ServerClick += new EventHandler(OnServerClick);
