@@ -133,6 +133,14 @@ namespace VCom
 		}
 
 		/// <summary>
+		/// 登录操作员的某项信息（如 opername 为操作员名称），取自登录时写下的 Cookie
+		/// </summary>
+		public string sun_matter(string name)
+		{
+			return getcookievalue(HttpContext.Current.Request.Cookies, "evronor_sunbase_oper_" + name.Replace("oper", ""));
+		}
+
+		/// <summary>
 		/// 读取Cookie的值，没有该Cookie时返回空字符串
 		/// </summary>
 		public string getcookievalue(HttpCookieCollection cookies, string name)

@@ -122,3 +122,54 @@ create table store_product_item (
     amount decimal(18,2) not null default 0
 )
 go
+
+-- 生产：批次计划、客户订单、生产出库；供应商
+create table produce_batchplan (
+    planid int identity(1,1) primary key,
+    orderid int null,
+    RelateProductId int null
+)
+go
+create table customer_order (
+    CustomerOrderID int identity(1,1) primary key,
+    supplierid int null
+)
+go
+create table produce_outbound (
+    planid int identity(1,1) primary key
+)
+go
+create table galvivo_sunbase_supplier (
+    id int identity(1,1) primary key,
+    supplierno nvarchar(50) null,
+    suppliertitle nvarchar(100) null,
+    state_buys int not null default 1
+)
+go
+
+-- 操作员所属部门及其人员
+create table evronor_sunbase_oper_dept (
+    deptid int not null,
+    opername nvarchar(50) not null
+)
+go
+create table evronor_hr_sunbase_deptinfo (
+    deptid int not null,
+    stffname nvarchar(50) not null
+)
+go
+create table vwisehr_sunbase_chitty (
+    id int identity(1,1) primary key,
+    no nvarchar(50) null,
+    name nvarchar(50) not null
+)
+go
+
+-- 仓库产品库位（验收入库单按产品、仓库、批次查找）
+create table evronor_sunbase_warehouse_product_storage__2303 (
+    id int identity(1,1) primary key,
+    product int null,
+    beginstorage int null,
+    catbatch int null
+)
+go

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
+using galviVo.Inc;
 
 namespace galviVo.Stock
 {
@@ -295,105 +296,39 @@ namespace galviVo.Stock
         }
 
         /// <summary>
-        /// 明细表格：有查询时显示查询结果，否则按 txt_myIDS 显示空行；DataKeyField 记各行的键（价格_货位_-仓库），逗号分隔
+        /// 明细表格：有查询时显示查询结果，否则按 txt_myIDS 显示空行；行键为 价格_货位_-仓库
         /// </summary>
         private void switchDesign(string recordSql)
         {
-            DataTable rows;
-            if (recordSql != "")
-            {
-                rows = this.b.data_mssql.getDataSet(recordSql).Tables[0];
-            }
-            else
-            {
-                rows = new DataTable();
-                foreach (string column in "id,pro_no,product,spec,storage,unit,amount,price,money,remark,stock,avgamount".Split(','))
-                {
-                    rows.Columns.Add(column);
-                }
-                foreach (string key in this.txt_myIDS.Text.Split(','))
-                {
-                    rows.Rows.Add(key, " ", " ", " ", " ", " ", "0", "0.00", "0.00", " ", "0", "0");
-                }
-            }
-            this.MyDataGrid.DataSource = rows;
-            this.MyDataGrid.DataBind();
-            string keys = "";
-            for (int i = 0; i < rows.Rows.Count; i++)
-            {
-                keys += (i == 0) ? "__-" : ",__-";
-            }
-            this.MyDataGrid.DataKeyField = keys;
+            DataTable rows = (recordSql != "") ? this.b.data_mssql.getDataSet(recordSql).Tables[0]
+                : SlipGrid.BlankRows("id,pro_no,product,spec,storage,unit,amount,price,money,remark,stock,avgamount", " , , , , , ,0,0.00,0.00, ,0,0", this.txt_myIDS.Text);
+            SlipGrid.Bind(this.MyDataGrid, rows, "__-");
         }
 
         /// <summary>
-        /// 明细行：数据格只供取值，不显示；其后是删除按钮和按行号命名的输入框（D1、C1、dbl_storageout1、tamount1 ...）
+        /// 明细行：删除按钮和按行号命名的输入框（D1、C1、dbl_storageout1、tamount1 ...）
         /// </summary>
         private void ItemCreated(object sender, DataGridItemEventArgs e)
         {
-            foreach (TableCell cell in e.Item.Cells)
-            {
-                cell.Visible = false;
-            }
-            if (e.Item.ItemType == ListItemType.Header)
-            {
-                foreach (string title in ",价格,货位,仓库,数量,单价,金额,备注,单位,库存".Split(','))
-                {
-                    TableCell cell = new TableCell();
-                    cell.Text = title;
-                    e.Item.Cells.Add(cell);
-                }
-            }
-            if (e.Item.ItemType != ListItemType.Item && e.Item.ItemType != ListItemType.AlternatingItem)
+            if (!SlipGrid.Prepare(e.Item, ",价格,货位,仓库,数量,单价,金额,备注,单位,库存"))
             {
                 return;
             }
             string n = (e.Item.ItemIndex + 1).ToString();
-            this.AddItemCell(e.Item, new ColumnTemplate1(), null);
-            this.AddItemCell(e.Item, new ColumnTemplate2(), "D" + n);
-            this.AddItemCell(e.Item, new ColumnTemplate3(), "C" + n);
             if (this.storages == null)
             {
                 this.storages = this.b.data_mssql.getDataSet("select id,title from storage order by id desc").Tables[0];
             }
-            DropDownList storage = new DropDownList();
-            storage.Items.Add("");
-            foreach (DataRow row in this.storages.Rows)
-            {
-                storage.Items.Add(new ListItem(row["title"].ToString(), row["id"].ToString()));
-            }
-            this.AddItemCell(e.Item, storage, "dbl_storageout" + n);
+            SlipGrid.AddCell(e.Item, new ColumnTemplate1(), null);
+            SlipGrid.AddCell(e.Item, new ColumnTemplate2(), "D" + n);
+            SlipGrid.AddCell(e.Item, new ColumnTemplate3(), "C" + n);
+            SlipGrid.AddCell(e.Item, SlipGrid.Storages(this.storages), "dbl_storageout" + n);
             foreach (string box in "tamount,tprice,tcost,tremark".Split(','))
             {
-                this.AddItemCell(e.Item, new TextBox(), box + n);
+                SlipGrid.AddCell(e.Item, new TextBox(), box + n);
             }
-            this.AddItemCell(e.Item, new Label(), "unit" + n);
-            this.AddItemCell(e.Item, new TextBox(), "tavgamount" + n);
-        }
-
-        /// <summary>
-        /// 行尾加一格放入控件（模板则放入模板的内容），并给控件命名；下拉框先加一个空项
-        /// </summary>
-        private void AddItemCell(DataGridItem item, object content, string id)
-        {
-            TableCell cell = new TableCell();
-            if (content is ITemplate)
-            {
-                ((ITemplate)content).InstantiateIn(cell);
-            }
-            else
-            {
-                cell.Controls.Add((Control)content);
-            }
-            item.Cells.Add(cell);
-            if (id != null)
-            {
-                cell.Controls[0].ID = id;
-                if (cell.Controls[0] is DropDownList && ((DropDownList)cell.Controls[0]).Items.Count == 0)
-                {
-                    ((DropDownList)cell.Controls[0]).Items.Add("");
-                }
-            }
+            SlipGrid.AddCell(e.Item, new Label(), "unit" + n);
+            SlipGrid.AddCell(e.Item, new TextBox(), "tavgamount" + n);
         }
 
         /// <summary>
@@ -404,12 +339,9 @@ namespace galviVo.Stock
             return this.b.data_mssql.get_data_int("select count(*) from store_product_item where store_wareid=" + SqlId(id)) > 0 ? "<br>" : "";
         }
 
-        /// <summary>
-        /// 删除按钮：去掉它所在的明细行
-        /// </summary>
         private static void OnServerClick(object sender, EventArgs e)
         {
-            ((Control)sender).NamingContainer.Visible = false;
+            SlipGrid.RemoveRow(sender);
         }
 
         public partial class ColumnTemplate1 : ITemplate

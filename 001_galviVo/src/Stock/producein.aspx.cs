@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
+using galviVo.Inc;
 
 namespace galviVo.Stock
 {
@@ -79,6 +80,7 @@ namespace galviVo.Stock
 
         VCom.Vbase b = new VCom.Vbase();
         VCom.SCM ws = new VCom.SCM();
+        DataTable storages;
         int position = 0;
 
         protected void Page_Load(object sender, EventArgs e)
@@ -121,6 +123,7 @@ namespace galviVo.Stock
             this.btn_cel.Attributes.Add("onMouseOut", "this.src='/Images/btn_cel.gif'");
 
             this.MyDataGrid.ItemCreated += new DataGridItemEventHandler(this.ItemCreated);
+            this.Dtable.Controls.Add(this.MyDataGrid);
             
             if (!(Page.IsPostBack))
             {
@@ -231,17 +234,17 @@ namespace galviVo.Stock
                     {
                         // Every row starts unticked; the row key carries storage after '_' at
                         // index 1 and batch at index 2.
-                        System.Web.UI.WebControls.CheckBox checkbox = ((System.Web.UI.WebControls.CheckBox)this.MyDataGrid.Controls[0].FindControl("select_pro" + count));
+                        System.Web.UI.WebControls.CheckBox checkbox = ((System.Web.UI.WebControls.CheckBox)this.MyDataGrid.Items[count - 1].FindControl("select_pro" + count));
                         checkbox.Checked = Convert.ToBoolean("False");
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Controls[0].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[1];
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Controls[0].FindControl("C" + count)).SelectedValue = DBType.String(this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[2], "");
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[10].Text;
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Controls[0].FindControl("dbl_storagein" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('-')[1];
-                        ((System.Web.UI.WebControls.Label)this.MyDataGrid.Controls[0].FindControl("unit" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[6].Text;
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tavgamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[12].Text;
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[1];
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("C" + count)).SelectedValue = DBType.String(this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[2], "");
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[10].Text;
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("dbl_storagein" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('-')[1];
+                        ((System.Web.UI.WebControls.Label)this.MyDataGrid.Items[count - 1].FindControl("unit" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[6].Text;
+                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tavgamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[12].Text;
                         this.lbchitty_money.Text = Request.Form.Get("hlbchitty_money");
                         // Posted prices are copied back so client-entered values survive the
                         // reload.
@@ -258,6 +261,56 @@ namespace galviVo.Stock
             return long.TryParse(value, out number) ? number.ToString() : "0";
         }
 
+        /// <summary>
+        /// 明细表格：有查询时显示查询结果，否则按 txt_myIDS 显示空行
+        /// </summary>
+        private void switchDesign(string recordSql)
+        {
+            DataTable rows = (recordSql != "") ? this.b.data_mssql.getDataSet(recordSql).Tables[0]
+                : SlipGrid.BlankRows("id,select_pro,pro_prod,supplier_id,pro_no,product,unit,amount,price,money,remark,storage,avgamount", " ,0, , , , , ,0,0.00,0.00, , ,0", this.txt_myIDS.Text);
+            SlipGrid.Bind(this.MyDataGrid, rows, "___-");
+        }
+
+        /// <summary>
+        /// 明细行：删除按钮和按行号命名的输入框
+        /// </summary>
+        private void ItemCreated(object sender, DataGridItemEventArgs e)
+        {
+            if (!SlipGrid.Prepare(e.Item, ",选择,价格,货位,仓库,数量,单价,金额,备注,单位,库存"))
+            {
+                return;
+            }
+            string n = (e.Item.ItemIndex + 1).ToString();
+            if (this.storages == null)
+            {
+                this.storages = this.b.data_mssql.getDataSet("select id,title from storage order by id desc").Tables[0];
+            }
+            SlipGrid.AddCell(e.Item, new ColumnTemplate1(), null);
+            SlipGrid.AddCell(e.Item, new CheckBox(), "select_pro" + n);
+            SlipGrid.AddCell(e.Item, new ColumnTemplate2(), "D" + n);
+            SlipGrid.AddCell(e.Item, new ColumnTemplate3(), "C" + n);
+            SlipGrid.AddCell(e.Item, SlipGrid.Storages(this.storages), "dbl_storagein" + n);
+            SlipGrid.AddCell(e.Item, new TextBox(), "tamount" + n);
+            SlipGrid.AddCell(e.Item, new TextBox(), "tprice" + n);
+            SlipGrid.AddCell(e.Item, new TextBox(), "tcost" + n);
+            SlipGrid.AddCell(e.Item, new TextBox(), "tremark" + n);
+            SlipGrid.AddCell(e.Item, new Label(), "unit" + n);
+            SlipGrid.AddCell(e.Item, new TextBox(), "tavgamount" + n);
+        }
+
+        /// <summary>
+        /// 明细的 FROM 片段：有明细时为一段，以调用者要替换的 &lt;br&gt; 结尾
+        /// </summary>
+        private string get_prodictstr_child(string id)
+        {
+            return this.b.data_mssql.get_data_int("select count(*) from " + VCom.DBTable.ProduceBatchPlan.Name + " where planid=" + SqlId(id)) > 0 ? "<br>" : "";
+        }
+
+        private static void OnServerClick(object sender, EventArgs e)
+        {
+            SlipGrid.RemoveRow(sender);
+        }
+
         public partial class ColumnTemplate1 : ITemplate
         {
             public ColumnTemplate1()
@@ -267,7 +320,7 @@ namespace galviVo.Stock
             public void InstantiateIn(System.Web.UI.Control container)
             {
                 HtmlInputButton newButton = new HtmlInputButton("button");
-                newButton.Attributes.Add("onClick", "return confirm('确定将此记录删除吗？')");
+                newButton.Attributes.Add("onClick", "if (!confirm('确定将此记录删除吗？')) return false;");
                 newButton.Attributes.Add("style", "cursor:hand;border: 0px outset rgb(200,200,200);background-color:transparent");
                 newButton.Value = "删除";
                 newButton.ServerClick += new EventHandler(OnServerClick);

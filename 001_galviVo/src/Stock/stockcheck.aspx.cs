@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
+using galviVo.Inc;
 
 namespace galviVo.Stock
 {
@@ -78,6 +79,7 @@ namespace galviVo.Stock
 
         VCom.Vbase b = new VCom.Vbase();
         VCom.SCM ws = new VCom.SCM();
+        DataTable storages;
         int position = 0;
 
         protected void Page_Load(object sender, EventArgs e)
@@ -120,6 +122,7 @@ namespace galviVo.Stock
             this.btn_cel.Attributes.Add("onMouseOut", "this.src='/Images/btn_cel.gif'");
 
             this.MyDataGrid.ItemCreated += new DataGridItemEventHandler(this.ItemCreated);
+            this.Dtable.Controls.Add(this.MyDataGrid);
             if (!(Page.IsPostBack))
             {
                 string recordSql = "";
@@ -370,15 +373,16 @@ namespace galviVo.Stock
                     }
                     else
                     {
+                        this.switchDesign(recordSql);
                         // With no source, controls with suffix 0 get the default values: amount 1
                         // and price 0.00.
                         this.itemcount = 0;
                         this.txt_itemcount.Text = this.itemcount.ToString();
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tamount" + this.itemcount)).Text = "1";
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tcost" + this.itemcount)).Text = "";
-                        ((System.Web.UI.WebControls.Label)this.MyDataGrid.Controls[0].FindControl("unit" + this.itemcount)).Text = "";
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tprice" + this.itemcount)).Text = "0.00";
-                        ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tremark" + this.itemcount)).Text = "";
+                        ((System.Web.UI.WebControls.TextBox)this.Row(this.itemcount).FindControl("tamount" + this.itemcount)).Text = "1";
+                        ((System.Web.UI.WebControls.TextBox)this.Row(this.itemcount).FindControl("tcost" + this.itemcount)).Text = "";
+                        ((System.Web.UI.WebControls.Label)this.Row(this.itemcount).FindControl("unit" + this.itemcount)).Text = "";
+                        ((System.Web.UI.WebControls.TextBox)this.Row(this.itemcount).FindControl("tprice" + this.itemcount)).Text = "0.00";
+                        ((System.Web.UI.WebControls.TextBox)this.Row(this.itemcount).FindControl("tremark" + this.itemcount)).Text = "";
 
                         this.dblchitty_dept.SelectedValue = "1377";
                         this.txtchitty_mademan.Text = b.getcookievalue(Request.Cookies, "evronor_sunbase_oper_name");
@@ -428,6 +432,7 @@ namespace galviVo.Stock
                             this.txt_itemcount.Text = this.itemcount.ToString();
 
                         }
+                        this.switchDesign(recordSql);
 
                         if (this.txt_myIDS.Text != "")
                         {
@@ -436,12 +441,12 @@ namespace galviVo.Stock
 
                             for (int count = 1; count <= itemcount; count++)
                             {
-                                ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Controls[0].FindControl("D" + count)).SelectedValue = this.dblchitty_storage.SelectedValue;
-                                ((System.Web.UI.WebControls.Label)this.MyDataGrid.Controls[0].FindControl("unit" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[5].Text;
-                                ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[6].Text;
-                                ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
-                                ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
-                                ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Controls[0].FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
+                                ((System.Web.UI.WebControls.DropDownList)this.Row(count).FindControl("D" + count)).SelectedValue = this.dblchitty_storage.SelectedValue;
+                                ((System.Web.UI.WebControls.Label)this.Row(count).FindControl("unit" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[5].Text;
+                                ((System.Web.UI.WebControls.TextBox)this.Row(count).FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[6].Text;
+                                ((System.Web.UI.WebControls.TextBox)this.Row(count).FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
+                                ((System.Web.UI.WebControls.TextBox)this.Row(count).FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
+                                ((System.Web.UI.WebControls.TextBox)this.Row(count).FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
                                 this.lbchitty_money.Text = Request.Form.Get("hlbchitty_money");
                                 this.txtpro_prices.Text = Request.Form.Get("txtpro_prices");
                             }
@@ -496,6 +501,61 @@ namespace galviVo.Stock
             return long.TryParse(value, out number) ? number.ToString() : "0";
         }
 
+        /// <summary>
+        /// 明细表格：有查询时显示查询结果，否则按 txt_myIDS 显示空行；表尾是新增行（行号 0）
+        /// </summary>
+        private void switchDesign(string recordSql)
+        {
+            DataTable rows = (recordSql != "") ? this.b.data_mssql.getDataSet(recordSql).Tables[0]
+                : SlipGrid.BlankRows("id,pro_no,product,spec,storage,unit,amount,price,money,remark", " , , , , , ,0,0.00,0.00, ", this.txt_myIDS.Text);
+            this.MyDataGrid.ShowFooter = true;
+            SlipGrid.Bind(this.MyDataGrid, rows, "");
+        }
+
+        /// <summary>
+        /// 明细第 n 行；0 为表尾的新增行
+        /// </summary>
+        private Control Row(int n)
+        {
+            Control table = this.MyDataGrid.Controls[0];
+            return (n == 0) ? table.Controls[table.Controls.Count - 1] : this.MyDataGrid.Items[n - 1];
+        }
+
+        /// <summary>
+        /// 明细行和表尾新增行：按行号命名的仓库、价格和输入框；新增行数量默认 1、单价 0.00
+        /// </summary>
+        private void ItemCreated(object sender, DataGridItemEventArgs e)
+        {
+            bool row = SlipGrid.Prepare(e.Item, ",仓库,价格,数量,单价,金额,备注,单位");
+            if (!row && e.Item.ItemType != ListItemType.Footer)
+            {
+                return;
+            }
+            string n = row ? (e.Item.ItemIndex + 1).ToString() : "0";
+            if (this.storages == null)
+            {
+                this.storages = this.b.data_mssql.getDataSet("select id,title from storage order by id desc").Tables[0];
+            }
+            SlipGrid.AddCell(e.Item, row ? (object)new ColumnTemplate1() : new Label(), null);
+            SlipGrid.AddCell(e.Item, SlipGrid.Storages(this.storages), "D" + n);
+            SlipGrid.AddCell(e.Item, new ColumnTemplate2(), "C" + n);
+            foreach (string box in "tamount,tprice,tcost,tremark".Split(','))
+            {
+                SlipGrid.AddCell(e.Item, new TextBox(), box + n);
+            }
+            SlipGrid.AddCell(e.Item, new Label(), "unit" + n);
+            if (!row)
+            {
+                ((TextBox)e.Item.FindControl("tamount0")).Text = "1";
+                ((TextBox)e.Item.FindControl("tprice0")).Text = "0.00";
+            }
+        }
+
+        private static void OnServerClick(object sender, EventArgs e)
+        {
+            SlipGrid.RemoveRow(sender);
+        }
+
         public partial class ColumnTemplate1 : ITemplate
         {
             public ColumnTemplate1()
@@ -505,7 +565,7 @@ namespace galviVo.Stock
             public void InstantiateIn(System.Web.UI.Control container)
             {
                 HtmlInputButton newButton = new HtmlInputButton("button");
-                newButton.Attributes.Add("onClick", "return confirm('确定将此记录删除吗？')");
+                newButton.Attributes.Add("onClick", "if (!confirm('确定将此记录删除吗？')) return false;");
                 newButton.Attributes.Add("style", "cursor:hand;border: 0px outset rgb(200,200,200);background-color:transparent");
                 newButton.Value = "删除";
                 newButton.ServerClick += new EventHandler(OnServerClick);

@@ -1,0 +1,113 @@
+namespace galviVo.Inc
+{
+	using System.Data;
+	using System.Web.UI;
+	using System.Web.UI.WebControls;
+
+	/// <summary>
+	/// 单据页的明细表格：数据格只供取值（不显示），其后各格是按行号命名的输入控件；
+	/// DataKeyField 记各行的键，逗号分隔
+	/// </summary>
+	public class SlipGrid
+	{
+		/// <summary>
+		/// 空白明细行：每个行键（txt_myIDS 中逗号分隔）一行，各列取给定的初值
+		/// </summary>
+		public static DataTable BlankRows(string columns, string values, string rowKeys)
+		{
+			DataTable rows = new DataTable();
+			foreach(string column in columns.Split(','))
+			{
+				rows.Columns.Add(column);
+			}
+			foreach(string key in rowKeys.Split(','))
+			{
+				rows.Rows.Add(values.Split(','));
+			}
+			return rows;
+		}
+
+		/// <summary>
+		/// 绑定明细行，之后 DataKeyField 为每行一个 key 的逗号分隔串
+		/// </summary>
+		public static void Bind(DataGrid grid, DataTable rows, string key)
+		{
+			grid.DataSource = rows;
+			grid.DataBind();
+			string keys = "";
+			for(int i = 0; i < rows.Rows.Count; i++)
+			{
+				keys += (i == 0) ? key : "," + key;
+			}
+			grid.DataKeyField = keys;
+		}
+
+		/// <summary>
+		/// 隐藏数据格；表头行加上各输入列的标题。返回是否为明细行
+		/// </summary>
+		public static bool Prepare(DataGridItem item, string titles)
+		{
+			foreach(TableCell cell in item.Cells)
+			{
+				cell.Visible = false;
+			}
+			if(item.ItemType == ListItemType.Header)
+			{
+				foreach(string title in titles.Split(','))
+				{
+					TableCell cell = new TableCell();
+					cell.Text = title;
+					item.Cells.Add(cell);
+				}
+			}
+			return item.ItemType == ListItemType.Item || item.ItemType == ListItemType.AlternatingItem;
+		}
+
+		/// <summary>
+		/// 行尾加一格放入控件（模板则放入模板的内容），并给控件命名；下拉框没有选项时先加一个空项
+		/// </summary>
+		public static void AddCell(DataGridItem item, object content, string id)
+		{
+			TableCell cell = new TableCell();
+			if(content is ITemplate)
+			{
+				((ITemplate)content).InstantiateIn(cell);
+			}
+			else
+			{
+				cell.Controls.Add((Control)content);
+			}
+			item.Cells.Add(cell);
+			if(id != null)
+			{
+				cell.Controls[0].ID = id;
+				if(cell.Controls[0] is DropDownList && ((DropDownList)cell.Controls[0]).Items.Count == 0)
+				{
+					((DropDownList)cell.Controls[0]).Items.Add("");
+				}
+			}
+		}
+
+		/// <summary>
+		/// 仓库下拉框：空项加各仓库
+		/// </summary>
+		public static DropDownList Storages(DataTable storages)
+		{
+			DropDownList list = new DropDownList();
+			list.Items.Add("");
+			foreach(DataRow row in storages.Rows)
+			{
+				list.Items.Add(new ListItem(row["title"].ToString(), row["id"].ToString()));
+			}
+			return list;
+		}
+
+		/// <summary>
+		/// 删除按钮：去掉它所在的明细行
+		/// </summary>
+		public static void RemoveRow(object sender)
+		{
+			((Control)sender).NamingContainer.Visible = false;
+		}
+	}
+}

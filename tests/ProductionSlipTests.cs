@@ -1,0 +1,63 @@
+using System;
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace Tests
+{
+    public class ProductionSlipTests
+    {
+        static readonly string Month = DateTime.Now.ToString("yyyyMM");
+        static readonly string Ym = DateTime.Now.Year + "-" + DateTime.Now.Month;
+
+        static int Rows(string html) => Regex.Matches(html, "name=\"[^\"]*\\$tamount[1-9]\\d*\"").Count;
+
+        [Fact]
+        public void Production_in_slip_numbers_after_this_months_slips_with_ten_rows()
+        {
+            Db.Exec("insert into storage(title) values('成品仓')");
+            Db.Exec("insert into store_chittystoragein(chitty_type,storagein_id,storagein_ym) values(12,'a',@p0),(12,'b',@p0),(3,'c',@p0)", Ym);
+            var html = new Site().SignIn().Get("Stock/producein.aspx");
+            Assert.Equal("OTPRTN" + Month + "0002", Site.Fields(html)["txtchitty_code"]);
+            Assert.Contains(">成品仓</option>", html);
+            Assert.Equal(10, Rows(html));
+        }
+
+        [Fact]
+        public void Production_out_slip_takes_the_next_plan_number_and_the_outbound_reference()
+        {
+            Db.Exec("insert into produce_outbound default values");
+            int last = (int)Db.Exec("select max(planid) from produce_outbound");
+            var site = new Site().SignIn();
+            var form = Site.Fields(site.Get("Stock/produceout.aspx"));
+            Assert.Equal("OTPRT" + Month + (last + 1).ToString().PadLeft(4, '0'), form["txtchitty_id"]);
+            Assert.Equal(10, Rows(site.Html));
+            Assert.Equal("OTCK" + Month + "0099", Site.Fields(site.Get("Stock/produceout.aspx?storageout=99"))["txtchitty_con"]);
+        }
+
+        [Fact]
+        public void Stock_check_opens_a_stored_slip_for_acceptance_and_read_only()
+        {
+            Db.Exec("insert into hrm_department(id,name,title) values(1377,'质检部','质检部')");
+            var accepted = Db.Exec("insert into store_chittystoragein(storagein_id,chitty_code,chitty_dept,chitty_mademan) values('IN-A','C-A',1377,5); select scope_identity()").ToString();
+            Db.Exec("update store_chittystoragein set inport_id=id where id=@p0", accepted);
+            var open = Db.Exec("insert into store_chittystoragein(storagein_id,chitty_code,chitty_dept,inport_id) values('IN-B','C-B',1377,'0'); select scope_identity()").ToString();
+            var site = new Site().SignIn();
+
+            var html = site.Get("Stock/stockcheck.aspx");
+            Assert.StartsWith("CPIN" + Month, Site.Fields(html)["txtchitty_code"]);
+            Assert.Equal(10, Rows(html));
+            Assert.Equal("1", Site.Fields(html)[Regex.Match(html, "name=\"([^\"]*\\$tamount0)\"").Groups[1].Value]);
+
+            html = site.Get("Stock/stockcheck.aspx?aq=" + accepted);
+            Assert.Equal(accepted + "---IN-A", Site.Fields(html)["txtchitty_con"]);
+            Assert.Equal("5", Site.Fields(html)["txtchitty_mademan"]);
+            Assert.Contains("id=\"btn_ok\"", html);
+            Assert.DoesNotContain("id=\"btn_savetally\"", html);
+
+            html = site.Get("Stock/stockcheck.aspx?statetag=2&aq=" + open);
+            Assert.Contains("id=\"btn_savetally\"", html);
+            Assert.DoesNotContain("id=\"btn_ok\"", html);
+            Assert.Matches("id=\"btn_saveadd\"[^>]*saveadd1.gif", html);
+        }
+    }
+}
