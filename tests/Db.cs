@@ -16,5 +16,18 @@ namespace Tests
                 return cmd.ExecuteScalar();
             }
         }
+
+        public static System.Collections.Generic.List<object[]> Rows(string sql)
+        {
+            using (var conn = new SqlConnection(ConfigurationManager.ConnectionStrings["galviVo"].ConnectionString))
+            using (var cmd = new SqlCommand(sql, conn))
+            {
+                conn.Open();
+                var rows = new System.Collections.Generic.List<object[]>();
+                using (var r = cmd.ExecuteReader())
+                    while (r.Read()) { var row = new object[r.FieldCount]; r.GetValues(row); rows.Add(row); }
+                return rows;
+            }
+        }
     }
 }

@@ -21,11 +21,11 @@ namespace Tests
             return Send(WebRequest.CreateHttp(Root + path), null);
         }
 
-        /// <summary>Posts the form of the last page back, with its fields, the values given and the button pressed.</summary>
+        /// <summary>Posts the form of the last page back, with its fields, the values given (null: left out, as an unticked box) and the button pressed.</summary>
         public string Post(IDictionary<string, string> values, string button = null)
         {
             var form = Fields(Html);
-            foreach (var kv in values) form[kv.Key] = kv.Value;
+            foreach (var kv in values) { if (kv.Value == null) form.Remove(kv.Key); else form[kv.Key] = kv.Value; }
             if (button != null) { form[button + ".x"] = "1"; form[button + ".y"] = "1"; }
             var body = new StringBuilder();
             foreach (var kv in form)
@@ -80,7 +80,7 @@ namespace Tests
                 string name = Attr(m.Value, "name"), type = (Attr(m.Value, "type") ?? "text").ToLower();
                 if (name == null || type == "image" || type == "submit" || type == "button") continue;
                 if ((type == "checkbox" || type == "radio") && !Regex.IsMatch(m.Value, "checked", RegexOptions.IgnoreCase)) continue;
-                form[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? "");
+                form[name] = WebUtility.HtmlDecode(Attr(m.Value, "value") ?? (type == "checkbox" || type == "radio" ? "on" : ""));
             }
             foreach (Match m in Regex.Matches(html, "<select[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</select>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
             {
@@ -91,6 +91,21 @@ namespace Tests
             foreach (Match m in Regex.Matches(html, "<textarea[^>]*name=\"([^\"]*)\"[^>]*>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
                 form[m.Groups[1].Value] = WebUtility.HtmlDecode(m.Groups[2].Value);
             return form;
+        }
+
+        /// <summary>The rows of the first table inside the element with this id: each row's cells as text.</summary>
+        public static List<string[]> Cells(string html, string containerId)
+        {
+            var table = Regex.Match(html, "id=\"" + containerId + "\".*?</table>", RegexOptions.Singleline).Value;
+            var rows = new List<string[]>();
+            foreach (Match row in Regex.Matches(table, "<tr[^>]*>(.*?)</tr>", RegexOptions.Singleline))
+            {
+                var cells = new List<string>();
+                foreach (Match cell in Regex.Matches(row.Groups[1].Value, "<td[^>]*>(.*?)</td>", RegexOptions.Singleline))
+                    cells.Add(WebUtility.HtmlDecode(Regex.Replace(cell.Groups[1].Value, "<[^>]+>", "")).Trim());
+                rows.Add(cells.ToArray());
+            }
+            return rows;
         }
 
         public static string Attr(string tag, string name)

@@ -14,6 +14,8 @@ namespace Tests
         public void Every_page_opens_with_its_form()
         {
             var site = new Site().SignIn();
+            site.Get("RPT/buy_sum.aspx");
+            site.Post(new System.Collections.Generic.Dictionary<string, string>(), "btn_print");
             var pages = Directory.GetFiles(WebRoot, "*.aspx", SearchOption.AllDirectories)
                 .Select(f => f.Substring(WebRoot.Length + 1).Replace('\\', '/')).ToList();
             Assert.True(pages.Count > 100);

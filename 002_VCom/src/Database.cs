@@ -52,6 +52,22 @@ namespace VCom
 		}
 
 		/// <summary>
+		/// 执行增删改语句（可带参数），返回影响的行数
+		/// </summary>
+		public int execute(string sql, params SqlParameter[] parameters)
+		{
+			if(conn.State != ConnectionState.Open)
+			{
+				conn.Open();
+			}
+			SqlCommand cmd = new SqlCommand(sql, conn);
+			cmd.Parameters.AddRange(parameters);
+			int n = cmd.ExecuteNonQuery();
+			conn.Close();
+			return n;
+		}
+
+		/// <summary>
 		/// 执行查询，返回第一行第一列的整数值（无记录时为0）
 		/// </summary>
 		public int get_data_int(string sql)

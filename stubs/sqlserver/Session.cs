@@ -257,6 +257,7 @@ class Session
         }
 
         static DateTime DateOf(byte[] b) => new DateTime(1, 1, 1).AddDays(b[0] | b[1] << 8 | b[2] << 16);
-        static string Text(DateTime d) => d.ToString("yyyy-MM-dd HH:mm:ss.fff");
+        // as SQLite keeps dates: whole seconds without a fraction, so equal times compare equal as text
+        static string Text(DateTime d) => d.ToString(d.Millisecond == 0 ? "yyyy-MM-dd HH:mm:ss" : "yyyy-MM-dd HH:mm:ss.fff");
     }
 }

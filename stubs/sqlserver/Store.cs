@@ -112,7 +112,9 @@ class Store
         {
             c.Kind = Kind.Decimal;
             var s = Regex.Match(decl, @",\s*(\d+)\s*\)");
-            c.Scale = s.Success ? int.Parse(s.Groups[1].Value) : Has("money") ? 4 : 0;
+            // the declared scale where the type gives one (SQLite's reader drops it), else the values' own
+            c.Scale = s.Success ? int.Parse(s.Groups[1].Value) : Has("money") ? 4
+                : values.Select(v => (decimal.GetBits(Convert.ToDecimal(v, CultureInfo.InvariantCulture))[3] >> 16) & 0xFF).DefaultIfEmpty(0).Max();
         }
         else if (Has("date", "time") && values.All(v => v is string t && DateTime.TryParse(t, CultureInfo.InvariantCulture, DateTimeStyles.None, out _)))
         {

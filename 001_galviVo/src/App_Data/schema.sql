@@ -13,7 +13,7 @@ create table evronor_sunbase_oper (
     oper_pwd nvarchar(50) not null default ''
 )
 go
-insert into evronor_sunbase_oper(name, oper_pwd) values('admin', 'admin')
+insert into evronor_sunbase_oper(name, oper_pwd) values('admin', 'admin');
 go
 
 -- 选择窗口的列表：供应商 vprovider，职员 vstaff，付款类别 p_order；属性名称 getproperty
@@ -171,5 +171,68 @@ create table evronor_sunbase_warehouse_product_storage__2303 (
     product int null,
     beginstorage int null,
     catbatch int null
+)
+go
+
+-- 报表（打印页按 field_sort 取标题和说明）
+create table evronor_sunbase_report (
+    field_sort nvarchar(50) primary key,
+    myTitle nvarchar(100) not null,
+    remark nvarchar(200) null
+)
+go
+insert into evronor_sunbase_report(field_sort, myTitle, remark) values('buy_sum', '采购汇总表', '按期间汇总的采购');
+insert into evronor_sunbase_report(field_sort, myTitle, remark) values('buy_corpsum', '供应商采购汇总表', '按供应商汇总的采购');
+insert into evronor_sunbase_report(field_sort, myTitle, remark) values('buy_mansum', '业务员采购汇总表', '按经办人汇总的采购');
+insert into evronor_sunbase_report(field_sort, myTitle, remark) values('buy_prosum', '产品采购汇总表', '按产品汇总的采购');
+go
+
+-- 打印：可打印的字段（field_show 1 为选中）与打印设置
+create table evronor_sunbase_printfield (
+    id int identity(1,1) primary key,
+    field_name nvarchar(50) not null,
+    field_title nvarchar(50) not null,
+    field_show int not null default 1,
+    field_order int not null default 0
+)
+go
+insert into evronor_sunbase_printfield(field_name, field_title, field_show, field_order) values('product', '产品', 1, 1);
+insert into evronor_sunbase_printfield(field_name, field_title, field_show, field_order) values('storage', '仓库', 1, 2);
+insert into evronor_sunbase_printfield(field_name, field_title, field_show, field_order) values('amount', '数量', 1, 3);
+insert into evronor_sunbase_printfield(field_name, field_title, field_show, field_order) values('price', '单价', 1, 4);
+go
+create table evronor_sunbase_printconfig (
+    config_key nvarchar(50) primary key,
+    config_value nvarchar(50) not null
+)
+go
+insert into evronor_sunbase_printconfig(config_key, config_value) values('pro_storage_sort', '0');
+insert into evronor_sunbase_printconfig(config_key, config_value) values('max_field', '4');
+go
+
+-- 单据（chitty_sort 4：进货单）及其明细；产品
+create table chitty (
+    id int identity(1,1) primary key,
+    chitty_sort int not null,
+    chitty_code nvarchar(50) null,
+    chitty_corp int null,
+    chitty_man int null,
+    chitty_addtime datetime null,
+    chitty_money decimal(18,2) not null default 0
+)
+go
+create table proitem (
+    id int identity(1,1) primary key,
+    chitty_id int not null,
+    pro_id int not null,
+    pro_price decimal(18,2) not null default 0,
+    pro_amount decimal(18,2) not null default 0
+)
+go
+create table product_list (
+    id int identity(1,1) primary key,
+    name nvarchar(100) not null,
+    coding nvarchar(50) null,
+    unit_id int null
 )
 go

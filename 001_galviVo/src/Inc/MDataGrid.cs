@@ -1,6 +1,7 @@
 namespace galviVo.Inc 
 {
 	using System;
+	using System.Linq;
 	using System.Web;
 	using System.Web.UI;
 	using System.Web.UI.WebControls;
@@ -60,6 +61,58 @@ namespace galviVo.Inc
 		}
 
 		/// <summary>
+		/// RecordSql 中参数（如 @begin）的值，随页面保存
+		/// </summary>
+		public void SetParameter(string name, object value)
+		{
+			System.Collections.Hashtable parameters = (System.Collections.Hashtable)(ViewState["RecordParameters"] ?? new System.Collections.Hashtable());
+			parameters[name] = value;
+			ViewState["RecordParameters"] = parameters;
+		}
+
+		/// <summary>
+		/// 执行 RecordSql（带所设参数），返回全部记录
+		/// </summary>
+		public System.Data.DataTable Records()
+		{
+			System.Collections.ArrayList list = new System.Collections.ArrayList();
+			System.Collections.Hashtable parameters = (System.Collections.Hashtable)ViewState["RecordParameters"];
+			if(parameters != null)
+			{
+				foreach(System.Collections.DictionaryEntry p in parameters)
+				{
+					list.Add(new System.Data.SqlClient.SqlParameter((string)p.Key, p.Value));
+				}
+			}
+			return new VCom.Vbase().data_mssql.getDataSet(this.RecordSql, (System.Data.SqlClient.SqlParameter[])list.ToArray(typeof(System.Data.SqlClient.SqlParameter))).Tables[0];
+		}
+
+		/// <summary>
+		/// 把全部记录作为电子表格（CSV，Excel 可打开）下载
+		/// </summary>
+		public void Export(HttpResponse response, string fileName)
+		{
+			System.Data.DataTable table = this.Records();
+			System.Text.StringBuilder csv = new System.Text.StringBuilder();
+			string Line(System.Collections.Generic.IEnumerable<object> cells)
+			{
+				return string.Join(",", cells.Select(c => "\"" + c.ToString().Replace("\"", "\"\"") + "\"")) + "\r\n";
+			}
+			csv.Append(Line(table.Columns.Cast<System.Data.DataColumn>().Select(c => (object)c.ColumnName)));
+			foreach(System.Data.DataRow row in table.Rows)
+			{
+				csv.Append(Line(row.ItemArray));
+			}
+			response.Clear();
+			response.ContentType = "text/csv";
+			response.ContentEncoding = System.Text.Encoding.UTF8;
+			response.AddHeader("Content-Disposition", "attachment; filename=" + fileName + ".csv");
+			response.BinaryWrite(System.Text.Encoding.UTF8.GetPreamble());
+			response.Write(csv.ToString());
+			response.End();
+		}
+
+		/// <summary>
 		/// 在行首加一格，数据行的格中放入模板的内容（供列表页的 ItemCreated 调用）
 		/// </summary>
 		public void AddTemplateCell(DataGridItem item, ITemplate template)
@@ -100,7 +153,7 @@ namespace galviVo.Inc
 				{
 					this.DataKeyField = "id";
 				}
-				this.DataSource = new VCom.Vbase().data_mssql.getDataSet(this.RecordSql);
+				this.DataSource = this.Records();
 				this.DataBind();
 			}
 			base.OnPreRender(e);

@@ -52,8 +52,58 @@ namespace galviVo.Print
 		{    
 			this.btn_ok.Click += new System.Web.UI.ImageClickEventHandler(this.btn_ok_Click);
 			this.btn_cel.Click += new System.Web.UI.ImageClickEventHandler(this.btn_cel_Click);
-
+			this.Load += new System.EventHandler(this.Page_Load);
 		}
 		#endregion
+
+		/// <summary>
+		/// 列出可打印的字段，已选中的打勾
+		/// </summary>
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			if (!IsPostBack)
+			{
+				MyDataGrid.DataSource = new Vbase().BindReader("select id,field_title,field_show from evronor_sunbase_printfield order by field_order", null);
+				MyDataGrid.DataBind();
+				txt_rowsum.Text = MyDataGrid.Items.Count.ToString();
+			}
+		}
+
+		/// <summary>
+		/// 保存选中的打印字段：至少一个，至多 MaxField（打印设置 max_field）个；保存后关闭窗口并刷新打印页
+		/// </summary>
+		private void btn_ok_Click(object sender, System.Web.UI.ImageClickEventArgs e)
+		{
+			MaxField = Convert.ToInt32(new SCM().get_print_config("max_field"));
+			notnull = 0;
+			foreach (DataGridItem item in MyDataGrid.Items)
+			{
+				if (((CheckBox)item.FindControl("chk_field")).Checked)
+				{
+					notnull++;
+				}
+			}
+			if (notnull == 0 || notnull > MaxField)
+			{
+				Response.Write("<script language=javascript>alert('请选择 1 到 " + MaxField + " 个打印字段');</script>");
+				return;
+			}
+			Vbase b = new Vbase();
+			foreach (DataGridItem item in MyDataGrid.Items)
+			{
+				b.data_mssql.execute("update evronor_sunbase_printfield set field_show=@show where id=@id",
+					new System.Data.SqlClient.SqlParameter("@show", ((CheckBox)item.FindControl("chk_field")).Checked ? 1 : 0),
+					new System.Data.SqlClient.SqlParameter("@id", MyDataGrid.DataKeys[item.ItemIndex]));
+			}
+			Response.Write("<script language=javascript>if (window.opener) window.opener.location.reload(); window.close();</script>");
+		}
+
+		/// <summary>
+		/// 取消：不保存，关闭窗口
+		/// </summary>
+		private void btn_cel_Click(object sender, System.Web.UI.ImageClickEventArgs e)
+		{
+			Response.Write("<script language=javascript>window.close();</script>");
+		}
 	}
 }

@@ -85,10 +85,98 @@ namespace galviVo.RPT
 		}
 		#endregion
 
+		/// <summary>
+		/// 表格放入 DTable；第一次打开时显示本月的汇总
+		/// </summary>
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			this.MyDataGrid.ItemCreated += new DataGridItemEventHandler(this.ItemCreated);
+			this.DTable.Controls.Add(this.MyDataGrid);
+			if (!IsPostBack)
+			{
+				this.dbl_time.SelectedValue = "month";
+				this.btn_search2_Click(sender, e);
+			}
+		}
+
+		/// <summary>
+		/// 每行行首放 ColumnTemplate1 的选择按钮
+		/// </summary>
+		private void ItemCreated(object sender, DataGridItemEventArgs e)
+		{
+			this.MyDataGrid.AddTemplateCell(e.Item, new ColumnTemplate1());
+		}
+
+		/// <summary>
+		/// 汇总所选期间的采购
+		/// </summary>
+		private void btn_search2_Click(object sender, System.EventArgs e)
+		{
+			this.MyDataGrid.CurrentPageIndex = 0;
+			this.MyDataGrid.RecordSql = "select a.chitty_corp as id,b.name as corp_name,count(*) as chitty_count,sum(a.chitty_money) as chitty_money from chitty a left join vprovider b on a.chitty_corp=b.id where a.chitty_sort=4 and a.chitty_addtime>=@begin and a.chitty_addtime<@end group by a.chitty_corp,b.name";
+			ReportPeriod.Apply(this.MyDataGrid, this.dbl_time, this.txt_begintime, this.txt_endtime);
+		}
+
+		/// <summary>
+		/// 明细：txt_myID 所选行背后的采购明细（同一期间）
+		/// </summary>
+		private void btn_item_Click(object sender, System.EventArgs e)
+		{
+			this.MyDataGrid.CurrentPageIndex = 0;
+			this.MyDataGrid.RecordSql = "select p.id,a.chitty_code,a.chitty_addtime,c.name as pro_name,p.pro_price,p.pro_amount from proitem p inner join chitty a on p.chitty_id=a.id left join product_list c on p.pro_id=c.id where a.chitty_sort=4 and a.chitty_addtime>=@begin and a.chitty_addtime<@end and a.chitty_corp=@id";
+			this.MyDataGrid.SetParameter("@id", this.txt_myID.Text);
+		}
+
+		/// <summary>
+		/// 导出：表格中的全部记录作为电子表格下载
+		/// </summary>
+		private void btn_export_Click(object sender, System.EventArgs e)
+		{
+			this.MyDataGrid.Export(Response, "buy_corpsum");
+		}
+
+		private void btn_export2_Click(object sender, System.EventArgs e)
+		{
+			this.btn_export_Click(sender, e);
+		}
+
+		/// <summary>
+		/// 打印：打印页按 Session["Field_sort"] 取本报表的标题
+		/// </summary>
+		private void btn_print_Click(object sender, System.EventArgs e)
+		{
+			Session["Field_sort"] = "buy_corpsum";
+			Response.Redirect("../Print/print2.aspx");
+		}
+
+		private void btn_trend_Click(object sender, System.EventArgs e)
+		{
+			Response.Redirect("buy_trend.aspx");
+		}
+
+		private void btn_exit_Click(object sender, System.EventArgs e)
+		{
+			Response.Redirect("index.aspx");
+		}
+
 		#region class
 		public partial class ColumnTemplate1 : ITemplate
 		{
-			
+			// 选择按钮：把本行的 id 填入 txt_myID，供“明细”使用
+			public void InstantiateIn(Control container)
+			{
+				HtmlInputButton choose = new HtmlInputButton("button");
+				choose.Value = "选择";
+				choose.DataBinding += new EventHandler(this.BindChoose);
+				container.Controls.Add(choose);
+			}
+
+			private void BindChoose(object sender, EventArgs e)
+			{
+				HtmlInputButton choose = (HtmlInputButton)sender;
+				object row = ((DataGridItem)choose.NamingContainer).DataItem;
+				choose.Attributes.Add("onclick", "document.getElementById('txt_myID').value='" + HttpUtility.JavaScriptStringEncode(DataBinder.Eval(row, "id").ToString()) + "';");
+			}
 		}
 		#endregion
 	}

@@ -78,10 +78,67 @@ namespace galviVo.RPT
 		}
 		#endregion
 
+		/// <summary>
+		/// 表格放入 DTable；第一次打开时显示本月的汇总
+		/// </summary>
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			this.DTable.Controls.Add(this.MyDataGrid);
+			if (!IsPostBack)
+			{
+				this.dbl_time.SelectedValue = "month";
+				this.btn_search2_Click(sender, e);
+			}
+		}
+
+		/// <summary>
+		/// 汇总所选期间的采购
+		/// </summary>
+		private void btn_search2_Click(object sender, System.EventArgs e)
+		{
+			this.MyDataGrid.CurrentPageIndex = 0;
+			this.MyDataGrid.RecordSql = "select count(*) as chitty_count,sum(a.chitty_money) as chitty_money from chitty a where a.chitty_sort=4 and a.chitty_addtime>=@begin and a.chitty_addtime<@end";
+			ReportPeriod.Apply(this.MyDataGrid, this.dbl_time, this.txt_begintime, this.txt_endtime);
+		}
+
+		/// <summary>
+		/// 导出：表格中的全部记录作为电子表格下载
+		/// </summary>
+		private void btn_export_Click(object sender, System.EventArgs e)
+		{
+			this.MyDataGrid.Export(Response, "buy_sum");
+		}
+
+		private void btn_export2_Click(object sender, System.EventArgs e)
+		{
+			this.btn_export_Click(sender, e);
+		}
+
+		/// <summary>
+		/// 打印：打印页按 Session["Field_sort"] 取本报表的标题
+		/// </summary>
+		private void btn_print_Click(object sender, System.EventArgs e)
+		{
+			Session["Field_sort"] = "buy_sum";
+			Response.Redirect("../Print/print2.aspx");
+		}
+
+		private void btn_trend_Click(object sender, System.EventArgs e)
+		{
+			Response.Redirect("buy_trend.aspx");
+		}
+
+		private void btn_exit_Click(object sender, System.EventArgs e)
+		{
+			Response.Redirect("index.aspx");
+		}
+
 		#region class
 		public partial class ColumnTemplate1 : ITemplate
 		{
-			
+			public void InstantiateIn(Control container)
+			{
+			}
 		}
 		#endregion
 	}
