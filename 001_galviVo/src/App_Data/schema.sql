@@ -236,3 +236,14 @@ create table product_list (
     unit_id int null
 )
 go
+
+-- 账单明细（费用单所关联的单据及其当前应付）
+create table billitem (
+    id int identity(1,1) primary key,
+    form_id int null,
+    chitty_id int not null,
+    chitty_sort int null,
+    chitty_code nvarchar(50) null,
+    chitty_currentmoney decimal(18,2) not null default 0
+)
+go

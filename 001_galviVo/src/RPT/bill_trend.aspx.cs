@@ -7,6 +7,8 @@ namespace galviVo.RPT
 	using System.Web.UI.HtmlControls;
 	using System.Web.UI.WebControls;
 	using VCom;
+	using System.Data.SqlClient;
+	using System.Linq;
 
 	/// <summary>
 	/// bill_trend 的摘要说明。
@@ -57,5 +59,48 @@ namespace galviVo.RPT
 
 		}
 		#endregion
+
+		/// <summary>
+		/// 年份列表：有数据的年份
+		/// </summary>
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			if (!IsPostBack)
+			{
+				TrendChart.Years(this.dbl_year, new Vbase().BindReader("select a.chitty_addtime from billitem b inner join chitty a on b.chitty_id=a.id", null));
+			}
+		}
+
+		private void lb_Column_Click(object sender, System.EventArgs e)
+		{
+			this.Draw("column");
+		}
+
+		private void lb_Pie_Click(object sender, System.EventArgs e)
+		{
+			this.Draw("pie");
+		}
+
+		private void lb_Line_Click(object sender, System.EventArgs e)
+		{
+			this.Draw("line");
+		}
+
+		/// <summary>
+		/// 所选年份每月的账单金额（按所关联单据的日期），画成所选的图
+		/// </summary>
+		private void Draw(string kind)
+		{
+			if (this.dbl_year.SelectedValue == "")
+			{
+				return;
+			}
+			int year = Convert.ToInt32(this.dbl_year.SelectedValue);
+			decimal[] months = TrendChart.Months(new Vbase().BindReader("select a.chitty_addtime,b.chitty_currentmoney from billitem b inner join chitty a on b.chitty_id=a.id where a.chitty_addtime>=@begin and a.chitty_addtime<@end", new SqlParameter[] {
+				new SqlParameter("@begin", new DateTime(year, 1, 1)), new SqlParameter("@end", new DateTime(year + 1, 1, 1)) }));
+			this.count1 = months.Length;
+			this.count2 = months.Count(m => m != 0);
+			TrendChart.Show(this, kind, year, months);
+		}
 	}
 }
