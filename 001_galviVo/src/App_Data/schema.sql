@@ -247,3 +247,14 @@ create table billitem (
     chitty_currentmoney decimal(18,2) not null default 0
 )
 go
+
+-- 单据号前缀（code_N 为第 N 类单据：1 销售订单，3 发货单，7 退货单）
+create table chittycode (
+    id int identity(1,1) primary key,
+    code_1 nvarchar(20) not null,
+    code_3 nvarchar(20) not null,
+    code_7 nvarchar(20) not null
+)
+go
+insert into chittycode(code_1, code_3, code_7) values('XSDD', 'FHD', 'THD');
+go

@@ -54,6 +54,32 @@ namespace galviVo.Sale {
 			this.Load += new System.EventHandler(this.Page_Load);
 			this.PreRender += new System.EventHandler(this.Page_PreRender);
 		}
+		/// <summary>
+		/// 新单据：部门、仓库列表，登录操作员为制单人和复核人，今天的日期，本月的下一个单据号，十行空明细
+		/// </summary>
+		private void Page_Load(object sender, System.EventArgs e) {
+			if (!Page.IsPostBack) {
+				SaleDocument.Bind(bc, this.dblchitty_dept, VCom.DBTable.Department.Name);
+				SaleDocument.Bind(bc, this.dblchitty_storagein, "storage");
+				this.txtchitty_mademan.Text = bc.getcookievalue(Request.Cookies, "evronor_sunbase_oper_name");
+				this.txtchitty_tallyman.Text = this.txtchitty_mademan.Text;
+				this.txtchitty_addtime.Text = bc.sun_format(DateTime.Now.ToString());
+				this.txtchitty_code.Text = SaleDocument.NextNumber(bc, 7);
+				this.txt_itemcount.Text = "10";
+			}
+		}
+
+		/// <summary>
+		/// 在回发的事件之后，按明细的平行列表画表格，显示金额合计
+		/// </summary>
+		private void Page_PreRender(object sender, System.EventArgs e) {
+			this.Dtable.Controls.Add(this.MyDataGrid);
+			decimal total = SaleDocument.Draw(this.MyDataGrid,
+				SaleDocument.Lines(this.txt_itemcount.Text, this.txtpro_ids.Text, this.txtpro_prices.Text, this.txtpro_amounts.Text, this.txtpro_taxrates.Text, this.txtpro_remarks.Text),
+				new ColumnTemplate1(), new ColumnTemplate2(), new ColumnTemplate3(), new ColumnTemplate4(), new ColumnTemplate5());
+			this.lbchitty_money.Text = bc.money(total.ToString());
+		}
+
 		#region ##数据列表绘制方法
 		/// <summary>
 		/// Resets on each request. A count kept across postbacks has to come from txt_itemcount.
@@ -67,6 +93,13 @@ namespace galviVo.Sale {
 		//############模板列1
 		public partial class ColumnTemplate1 : System.Web.UI.ITemplate{
 		    public ColumnTemplate1(){}
+		    // 明细第 1 列：pro_id
+		    public void InstantiateIn(Control container) {
+		        MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+		        box.BindField = "pro_id";
+		        box.width = "160";
+		        container.Controls.Add(box);
+		    }
 		    /// <summary>
 		    /// Runs once per type, before its first use. An exception here makes the type unusable
 		    /// until the application restarts.
@@ -78,6 +111,13 @@ namespace galviVo.Sale {
 		//############模板列2
 		public partial class ColumnTemplate2 : System.Web.UI.ITemplate{
 		    public ColumnTemplate2(){}
+		    // 明细第 2 列：pro_price
+		    public void InstantiateIn(Control container) {
+		        MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+		        box.BindField = "pro_price";
+		        box.width = "60";
+		        container.Controls.Add(box);
+		    }
 		    static ColumnTemplate2() {
 		        evronor.Startup();
 		    }
@@ -85,6 +125,13 @@ namespace galviVo.Sale {
 		//############模板列3
 		public partial class ColumnTemplate3 : System.Web.UI.ITemplate{
 		    public ColumnTemplate3(){}
+		    // 明细第 3 列：pro_amount
+		    public void InstantiateIn(Control container) {
+		        MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+		        box.BindField = "pro_amount";
+		        box.width = "60";
+		        container.Controls.Add(box);
+		    }
 		    static ColumnTemplate3() {
 		        evronor.Startup();
 		    }
@@ -92,6 +139,13 @@ namespace galviVo.Sale {
 		//############模板列4
 		public partial class ColumnTemplate4 : System.Web.UI.ITemplate{
 		    public ColumnTemplate4(){}
+		    // 明细第 4 列：pro_taxrate
+		    public void InstantiateIn(Control container) {
+		        MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+		        box.BindField = "pro_taxrate";
+		        box.width = "60";
+		        container.Controls.Add(box);
+		    }
 		    static ColumnTemplate4() {
 		        evronor.Startup();
 		    }
@@ -99,6 +153,13 @@ namespace galviVo.Sale {
 		//############模板列5
 		public partial class ColumnTemplate5 : System.Web.UI.ITemplate{
 		    public ColumnTemplate5(){}
+		    // 明细第 5 列：pro_remark
+		    public void InstantiateIn(Control container) {
+		        MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+		        box.BindField = "pro_remark";
+		        box.width = "160";
+		        container.Controls.Add(box);
+		    }
 		    static ColumnTemplate5() {
 		        evronor.Startup();
 		    }
