@@ -8,6 +8,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
+using galviVo.Inc;
 
 namespace galviVo.Base
 {
@@ -78,17 +79,7 @@ namespace galviVo.Base
 			// 选择按钮：把本行的值填入页面的文本框
 			public void InstantiateIn(Control container)
 			{
-				HtmlInputButton choose = new HtmlInputButton("button");
-				choose.Value = "选择";
-				choose.DataBinding += new EventHandler(this.BindChoose);
-				container.Controls.Add(choose);
-			}
-
-			private void BindChoose(object sender, EventArgs e)
-			{
-				HtmlInputButton choose = (HtmlInputButton)sender;
-				object row = ((DataGridItem)choose.NamingContainer).DataItem;
-				choose.Attributes.Add("onclick", "document.getElementById('txt_myID').value='" + HttpUtility.JavaScriptStringEncode(DataBinder.Eval(row, "id").ToString()) + "';document.getElementById('txt_myname').value='" + HttpUtility.JavaScriptStringEncode(DataBinder.Eval(row, "name").ToString()) + "';");
+				ChooseButton.Add(container, "document.getElementById('txt_myID').value='{0}';document.getElementById('txt_myname').value='{1}';");
 			}
 		}
 		

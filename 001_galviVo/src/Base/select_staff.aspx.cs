@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
+using galviVo.Inc;
 using System.Data.SqlClient;
 
 
@@ -106,17 +107,7 @@ namespace galviVo.Base
 			// 选择按钮：把本行的值填入页面的文本框
 			public void InstantiateIn(Control container)
 			{
-				HtmlInputButton choose = new HtmlInputButton("button");
-				choose.Value = "选择";
-				choose.DataBinding += new EventHandler(this.BindChoose);
-				container.Controls.Add(choose);
-			}
-
-			private void BindChoose(object sender, EventArgs e)
-			{
-				HtmlInputButton choose = (HtmlInputButton)sender;
-				object row = ((DataGridItem)choose.NamingContainer).DataItem;
-				choose.Attributes.Add("onclick", "document.getElementById('txt_dept').value='" + HttpUtility.JavaScriptStringEncode(DataBinder.Eval(row, "id").ToString()) + "';document.forms[0].submit();");
+				ChooseButton.Add(container, "document.getElementById('txt_dept').value='{0}';document.forms[0].submit();");
 			}
 		}
 

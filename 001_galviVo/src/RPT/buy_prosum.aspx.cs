@@ -164,17 +164,7 @@ namespace galviVo.RPT
 			// 选择按钮：把本行的 id 填入 txt_myID，供“明细”使用
 			public void InstantiateIn(Control container)
 			{
-				HtmlInputButton choose = new HtmlInputButton("button");
-				choose.Value = "选择";
-				choose.DataBinding += new EventHandler(this.BindChoose);
-				container.Controls.Add(choose);
-			}
-
-			private void BindChoose(object sender, EventArgs e)
-			{
-				HtmlInputButton choose = (HtmlInputButton)sender;
-				object row = ((DataGridItem)choose.NamingContainer).DataItem;
-				choose.Attributes.Add("onclick", "document.getElementById('txt_myID').value='" + HttpUtility.JavaScriptStringEncode(DataBinder.Eval(row, "id").ToString()) + "';");
+				ChooseButton.Add(container, "document.getElementById('txt_myID').value='{0}';");
 			}
 		}
 		#endregion
