@@ -15,6 +15,8 @@ namespace Tests
             Assert.Equal(HttpStatusCode.Found, site.Status);
             Assert.EndsWith("Base/index.aspx", site.Location);
             Assert.Equal("admin", site.Cookies.GetCookies(new System.Uri(Site.Root))["evronor_sunbase_oper_name"].Value);
+            site.Get("Base/select_staff.aspx");
+            Assert.Equal(HttpStatusCode.OK, site.Status);
         }
 
         [Fact]
