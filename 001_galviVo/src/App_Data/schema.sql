@@ -258,3 +258,46 @@ create table chittycode (
 go
 insert into chittycode(code_1, code_3, code_7) values('XSDD', 'FHD', 'THD');
 go
+
+-- 单据导入所读的产品、单位、价格、库位和库存（库存表名 t_<id>__<no>_stock，见 App_Data/galviVo.ini）
+create table product_unit (
+    id int identity(1,1) primary key,
+    name nvarchar(20) not null
+)
+go
+create table product_price (
+    product int not null,
+    unit_id int null,
+    type_id int not null,
+    price decimal(18,2) not null default 0
+)
+go
+create table shop_product (
+    id int identity(1,1) primary key,
+    product_id int not null,
+    supplier_id int null,
+    price decimal(18,2) not null default 0
+)
+go
+create table product_supplier (
+    product_id int not null,
+    supplier_id int not null
+)
+go
+create table vwiseft_warehouse_slot (
+    id int identity(1,1) primary key,
+    no nvarchar(50) null,
+    warid int null,
+    slotid int null
+)
+go
+create table t_1__1_stock (
+    id int identity(1,1) primary key,
+    product int null,
+    storage int null,
+    price decimal(18,2) null,
+    amount decimal(18,2) null,
+    sign int not null default 1,
+    avgamount decimal(18,2) null
+)
+go
