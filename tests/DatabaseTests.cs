@@ -1,4 +1,5 @@
 using System.Data.SqlClient;
+using System.Linq;
 using VCom;
 using Xunit;
 
@@ -18,6 +19,18 @@ namespace Tests
             Assert.IsType<int>(ds.Tables[0].Rows[0]["id"]);
             Assert.Equal(2, b.data_mssql.get_data_int("select count(*) from storage where title like '%DatabaseTests'"));
             Assert.Throws<SqlException>(() => b.data_mssql.getDataSet("select * from no_such_table"));
+        }
+
+        [Fact]
+        public void Lists_count_without_their_order_and_read_one_page_at_a_time()
+        {
+            for (int i = 1; i <= 13; i++) Db.Exec("insert into vstaff(name,wipeout) values(@p0,0)", "分页" + i);
+            var b = new Vbase();
+            string sql = "select name from vstaff where name like '分页%' order by id";
+            Assert.Equal(13, b.PageCountCell("vstaff", 'a', " and name like '分页%' order by a.id desc"));
+            Assert.Equal(new[] { "分页11", "分页12", "分页13" }, b.PageReader(sql, 2, 10).Rows.Cast<System.Data.DataRow>().Select(r => (string)r["name"]));
+            Assert.Equal(10, b.PageReader(sql, 1, 10).Rows.Count);
+            Assert.Equal("分页3", b.PValues("vstaff", "name", Db.Exec("select id from vstaff where name='分页3'").ToString()));
         }
     }
 }
