@@ -1,6 +1,7 @@
 namespace galviVo.Inc
 {
 	using System.Data;
+	using System.Web;
 	using System.Web.UI;
 	using System.Web.UI.WebControls;
 
@@ -89,10 +90,16 @@ namespace galviVo.Inc
 		}
 
 		/// <summary>
-		/// 仓库下拉框：空项加各仓库
+		/// 仓库下拉框：空项加各仓库（仓库表每个请求只读一次）
 		/// </summary>
-		public static DropDownList Storages(DataTable storages)
+		public static DropDownList Storages(VCom.Vbase b)
 		{
+			DataTable storages = (DataTable)HttpContext.Current.Items["SlipGrid.storages"];
+			if(storages == null)
+			{
+				storages = b.data_mssql.getDataSet("select id,title from storage order by id desc").Tables[0];
+				HttpContext.Current.Items["SlipGrid.storages"] = storages;
+			}
 			DropDownList list = new DropDownList();
 			list.Items.Add("");
 			foreach(DataRow row in storages.Rows)
@@ -100,6 +107,28 @@ namespace galviVo.Inc
 				list.Items.Add(new ListItem(row["title"].ToString(), row["id"].ToString()));
 			}
 			return list;
+		}
+
+		/// <summary>
+		/// 一行的输入格，都以行号 n 结尾命名：删除按钮（模板一），[选择框 select_pro，]价格 D 与货位 C（模板二、三），
+		/// 仓库 storageId，数量、单价、金额、备注框，单位，库存框
+		/// </summary>
+		public static void AddEntry(DataGridItem item, string n, VCom.Vbase b, string storageId, bool choose, ITemplate delete, ITemplate price, ITemplate place)
+		{
+			AddCell(item, delete, null);
+			if(choose)
+			{
+				AddCell(item, new CheckBox(), "select_pro" + n);
+			}
+			AddCell(item, price, "D" + n);
+			AddCell(item, place, "C" + n);
+			AddCell(item, Storages(b), storageId + n);
+			foreach(string box in "tamount,tprice,tcost,tremark".Split(','))
+			{
+				AddCell(item, new TextBox(), box + n);
+			}
+			AddCell(item, new Label(), "unit" + n);
+			AddCell(item, new TextBox(), "tavgamount" + n);
 		}
 
 		/// <summary>

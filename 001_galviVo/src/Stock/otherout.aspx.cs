@@ -81,7 +81,6 @@ namespace galviVo.Stock
         VCom.Vbase b = new VCom.Vbase();
         VCom.SCM ws = new VCom.SCM();
         int position = 0;
-        DataTable storages;
 
         protected void Page_Load(object sender, EventArgs e)
         {
@@ -314,21 +313,7 @@ namespace galviVo.Stock
             {
                 return;
             }
-            string n = (e.Item.ItemIndex + 1).ToString();
-            if (this.storages == null)
-            {
-                this.storages = this.b.data_mssql.getDataSet("select id,title from storage order by id desc").Tables[0];
-            }
-            SlipGrid.AddCell(e.Item, new ColumnTemplate1(), null);
-            SlipGrid.AddCell(e.Item, new ColumnTemplate2(), "D" + n);
-            SlipGrid.AddCell(e.Item, new ColumnTemplate3(), "C" + n);
-            SlipGrid.AddCell(e.Item, SlipGrid.Storages(this.storages), "dbl_storageout" + n);
-            foreach (string box in "tamount,tprice,tcost,tremark".Split(','))
-            {
-                SlipGrid.AddCell(e.Item, new TextBox(), box + n);
-            }
-            SlipGrid.AddCell(e.Item, new Label(), "unit" + n);
-            SlipGrid.AddCell(e.Item, new TextBox(), "tavgamount" + n);
+            SlipGrid.AddEntry(e.Item, (e.Item.ItemIndex + 1).ToString(), this.b, "dbl_storageout", false, new ColumnTemplate1(), new ColumnTemplate2(), new ColumnTemplate3());
         }
 
         /// <summary>

@@ -80,7 +80,6 @@ namespace galviVo.Stock
 
         VCom.Vbase b = new VCom.Vbase();
         VCom.SCM ws = new VCom.SCM();
-        DataTable storages;
         int position = 0;
 
         protected void Page_Load(object sender, EventArgs e)
@@ -280,22 +279,7 @@ namespace galviVo.Stock
             {
                 return;
             }
-            string n = (e.Item.ItemIndex + 1).ToString();
-            if (this.storages == null)
-            {
-                this.storages = this.b.data_mssql.getDataSet("select id,title from storage order by id desc").Tables[0];
-            }
-            SlipGrid.AddCell(e.Item, new ColumnTemplate1(), null);
-            SlipGrid.AddCell(e.Item, new CheckBox(), "select_pro" + n);
-            SlipGrid.AddCell(e.Item, new ColumnTemplate2(), "D" + n);
-            SlipGrid.AddCell(e.Item, new ColumnTemplate3(), "C" + n);
-            SlipGrid.AddCell(e.Item, SlipGrid.Storages(this.storages), "dbl_storagein" + n);
-            SlipGrid.AddCell(e.Item, new TextBox(), "tamount" + n);
-            SlipGrid.AddCell(e.Item, new TextBox(), "tprice" + n);
-            SlipGrid.AddCell(e.Item, new TextBox(), "tcost" + n);
-            SlipGrid.AddCell(e.Item, new TextBox(), "tremark" + n);
-            SlipGrid.AddCell(e.Item, new Label(), "unit" + n);
-            SlipGrid.AddCell(e.Item, new TextBox(), "tavgamount" + n);
+            SlipGrid.AddEntry(e.Item, (e.Item.ItemIndex + 1).ToString(), this.b, "dbl_storagein", true, new ColumnTemplate1(), new ColumnTemplate2(), new ColumnTemplate3());
         }
 
         /// <summary>

@@ -79,7 +79,6 @@ namespace galviVo.Stock
 
         VCom.Vbase b = new VCom.Vbase();
         VCom.SCM ws = new VCom.SCM();
-        DataTable storages;
         int position = 0;
 
         protected void Page_Load(object sender, EventArgs e)
@@ -532,12 +531,8 @@ namespace galviVo.Stock
                 return;
             }
             string n = row ? (e.Item.ItemIndex + 1).ToString() : "0";
-            if (this.storages == null)
-            {
-                this.storages = this.b.data_mssql.getDataSet("select id,title from storage order by id desc").Tables[0];
-            }
             SlipGrid.AddCell(e.Item, row ? (object)new ColumnTemplate1() : new Label(), null);
-            SlipGrid.AddCell(e.Item, SlipGrid.Storages(this.storages), "D" + n);
+            SlipGrid.AddCell(e.Item, SlipGrid.Storages(this.b), "D" + n);
             SlipGrid.AddCell(e.Item, new ColumnTemplate2(), "C" + n);
             foreach (string box in "tamount,tprice,tcost,tremark".Split(','))
             {
