@@ -9,7 +9,6 @@ namespace SqlServerStandIn;
 class Session
 {
     const byte PRELOGIN = 0x12, LOGIN7 = 0x10, SQLBATCH = 0x01, RPC = 0x03, ATTENTION = 0x06, REPLY = 0x04;
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     readonly TcpClient client;
     readonly Store store;
     NetworkStream net;
@@ -111,7 +110,7 @@ class Session
         packetSize = Math.Clamp(BitConverter.ToInt32(msg, 8), 512, 32767);
         string database = Encoding.Unicode.GetString(msg, BitConverter.ToUInt16(msg, 68), BitConverter.ToUInt16(msg, 70) * 2);
         w.EnvChange(1, w.BVarChar(database), w.BVarChar("master"));
-        w.EnvChange(7, Concat(new byte[] { 5 }, Collation), new byte[] { 0 });
+        w.EnvChange(7, new byte[] { 5 }.Concat(Tokens.Collation).ToArray(), new byte[] { 0 });
         w.EnvChange(4, w.BVarChar(packetSize.ToString()), w.BVarChar("4096"));
         var ack = new Tokens();
         ack.B(1); ack.Bytes(new byte[] { 0x74, 0, 0, 4 }); ack.Bytes(ack.BVarChar("SQL Server stand-in")); ack.Bytes(new byte[] { 16, 0, 0, 0 });
@@ -173,8 +172,6 @@ class Session
         }
         else w.Done(0, 0, 0);
     }
-
-    static byte[] Concat(byte[] a, byte[] b) => a.Concat(b).ToArray();
 
     /// <summary>Reads the parameters of an RPC call: TYPE_INFO and value, for the types that SqlClient sends.</summary>
     class Reader

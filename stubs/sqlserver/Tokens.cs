@@ -7,7 +7,7 @@ namespace SqlServerStandIn;
 
 class Tokens
 {
-    static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+    public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
     readonly MemoryStream s = new();
 
     public int Length => (int)s.Length;
