@@ -31,7 +31,7 @@ start() {
     nohup dotnet "$ROOT/stubs/sqlserver/bin/Debug/net10.0/sqlserver.dll" $DBPORT "$1" "$WEB/App_Data/schema.sql" > "$RUN/sqlserver.log" 2>&1 &
     echo $! > "$RUN/sqlserver.pid"
     wait_port $DBPORT
-    sed -e "s|@RUN@|$RUN|g" -e "s|@WEB@|$WEB|g" -e "s|@FCGI@|$FCGI|g" "$ROOT/conf/nginx.conf" > "$RUN/nginx.conf"
+    sed -e "s|@RUN@|$RUN|g" -e "s|@WEB@|$WEB|g" -e "s|@FCGI@|$FCGI|g" -e "s|@USER@|$(id -un)|g" "$ROOT/conf/nginx.conf" > "$RUN/nginx.conf"
     nohup fastcgi-mono-server4 "/applications=/:$WEB" "/socket=tcp:127.0.0.1:$FCGI" > "$RUN/fastcgi.log" 2>&1 &
     echo $! > "$RUN/fastcgi.pid"
     wait_port $FCGI
