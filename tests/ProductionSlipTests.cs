@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -32,6 +34,43 @@ namespace Tests
             Assert.Equal("OTPRT" + Month + (last + 1).ToString().PadLeft(4, '0'), form["txtchitty_id"]);
             Assert.Equal(10, Rows(site.Html));
             Assert.Equal("OTCK" + Month + "0099", Site.Fields(site.Get("Stock/produceout.aspx?storageout=99"))["txtchitty_con"]);
+        }
+
+        [Fact]
+        public void Slips_import_their_source_with_its_rows_first_and_blank_rows_after()
+        {
+            string Box(Dictionary<string, string> fields, string name) => fields.Single(f => f.Key.EndsWith("$" + name)).Value;
+            var storage = Db.Exec("insert into storage(title) values('原料仓'); select scope_identity()");
+            var product = Db.Exec("insert into product_list(name,coding,unit_id) values('镀锌钢管','GG-01',1); select scope_identity()");
+            Db.Exec("insert into t_1__1_stock(product,storage,price,amount,avgamount) values(@p0,@p1,12.5,40,40)", product, storage);
+            var slip = Db.Exec("insert into store_product(chitty_con) values('POUT-2'); select scope_identity()");
+            Db.Exec("insert into store_product_item(chitty_id,store_wareid,product,unit,storage,price,amount) values(@p1,@p0,@p2,1,@p1,12.5,4)", slip, storage, product);
+            var site = new Site().SignIn();
+
+            var form = Site.Fields(site.Get("Stock/otherout.aspx?inport=" + slip));
+            Assert.Equal("CPCF" + Month + slip.ToString().PadLeft(4, '0'), form["txtinport_id"]);
+            Assert.Equal(1, Rows(site.Html));
+            Assert.Equal("镀锌钢管", Box(form, "tremark1"));
+
+            var supplier = Db.Exec("insert into galvivo_sunbase_supplier(suppliertitle) values('华东钢材'); select scope_identity()");
+            Db.Exec("update galvivo_sunbase_supplier set supplierno=id where id=@p0", supplier);
+            Db.Exec("insert into shop_product(product_id,supplier_id) values(@p0,@p1)", product, supplier);
+            var order = Db.Exec("insert into customer_order(supplierid) values(@p0); select scope_identity()", supplier);
+            var plan = Db.Exec("insert into produce_batchplan(orderid,RelateProductId) values(@p0,@p1); select scope_identity()", order, product);
+            form = Site.Fields(site.Get("Stock/producein.aspx?inport=" + plan));
+            Assert.Equal("华东钢材", form["txtstaff_name"]);
+            Assert.Equal(10, Rows(site.Html));
+            Assert.Equal(new[] { "1", "0" }, new[] { Box(form, "tamount1"), Box(form, "tamount2") });
+
+            var lines = Db.Exec("insert into store_chittystorageout(storageout_id) values('OUT-L'); select scope_identity()");
+            Db.Exec("insert into store_product_item(store_wareid,product,storage,amount) values(@p0,@p1,@p2,3)", lines, product, storage);
+            var empty = Db.Exec("insert into store_chittystorageout(storageout_id) values('OUT-E'); select scope_identity()");
+            foreach (var id in new[] { lines, empty })
+            {
+                form = Site.Fields(site.Get("Stock/produceout.aspx?storageout=" + id));
+                Assert.Equal("OTCK" + Month + id.ToString().PadLeft(4, '0'), form["txtchitty_con"]);
+                Assert.Equal(10, Rows(site.Html));
+            }
         }
 
         [Fact]

@@ -117,6 +117,7 @@ create table store_product_item (
     chitty_id int null,
     store_wareid int null,
     product int null,
+    unit int null,
     storage int null,
     price decimal(18,2) not null default 0,
     amount decimal(18,2) not null default 0

@@ -29,6 +29,30 @@ namespace galviVo.Inc
 		}
 
 		/// <summary>
+		/// 查询所得的明细行之后补空行，使每个行键（txt_myIDS 中逗号分隔）都有一行；空行如 BlankRows，文字列为空格，数值列为 0
+		/// </summary>
+		public static DataTable AddBlankRows(DataTable rows, string rowKeys)
+		{
+			while(rows.Rows.Count < rowKeys.Split(',').Length)
+			{
+				DataRow row = rows.NewRow();
+				foreach(DataColumn column in rows.Columns)
+				{
+					if(column.DataType == typeof(string))
+					{
+						row[column] = " ";
+					}
+					else if(column.DataType.IsPrimitive || column.DataType == typeof(decimal))
+					{
+						row[column] = System.Convert.ChangeType(0, column.DataType);
+					}
+				}
+				rows.Rows.Add(row);
+			}
+			return rows;
+		}
+
+		/// <summary>
 		/// 绑定明细行，之后 DataKeyField 为每行一个 key 的逗号分隔串
 		/// </summary>
 		public static void Bind(DataGrid grid, DataTable rows, string key)

@@ -295,11 +295,11 @@ namespace galviVo.Stock
         }
 
         /// <summary>
-        /// 明细表格：有查询时显示查询结果，否则按 txt_myIDS 显示空行；行键为 价格_货位_-仓库
+        /// 明细表格：有查询时显示查询结果，不足 txt_myIDS 的行数时其后补空行；否则按 txt_myIDS 显示空行；行键为 价格_货位_-仓库
         /// </summary>
         private void switchDesign(string recordSql)
         {
-            DataTable rows = (recordSql != "") ? this.b.data_mssql.getDataSet(recordSql).Tables[0]
+            DataTable rows = (recordSql != "") ? SlipGrid.AddBlankRows(this.b.data_mssql.getDataSet(recordSql).Tables[0], this.txt_myIDS.Text)
                 : SlipGrid.BlankRows("id,pro_no,product,spec,storage,unit,amount,price,money,remark,stock,avgamount", " , , , , , ,0,0.00,0.00, ,0,0", this.txt_myIDS.Text);
             SlipGrid.Bind(this.MyDataGrid, rows, "__-");
         }
@@ -317,11 +317,11 @@ namespace galviVo.Stock
         }
 
         /// <summary>
-        /// 单据明细的 FROM 片段：单据有明细时为一段，以调用者要替换的 &lt;br&gt; 结尾
+        /// 单据明细的 FROM 片段：该单据的明细记为 a，其后的 &lt;br&gt; 由调用者换成产品、库存的联接
         /// </summary>
         private string get_prodictstr_child(string id)
         {
-            return this.b.data_mssql.get_data_int("select count(*) from store_product_item where store_wareid=" + SqlId(id)) > 0 ? "<br>" : "";
+            return "(select * from store_product_item where store_wareid=" + SqlId(id) + ") a,<br>";
         }
 
         private static void OnServerClick(object sender, EventArgs e)

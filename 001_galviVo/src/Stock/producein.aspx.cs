@@ -261,11 +261,11 @@ namespace galviVo.Stock
         }
 
         /// <summary>
-        /// 明细表格：有查询时显示查询结果，否则按 txt_myIDS 显示空行
+        /// 明细表格：有查询时显示查询结果，不足 txt_myIDS 的行数时其后补空行；否则按 txt_myIDS 显示空行
         /// </summary>
         private void switchDesign(string recordSql)
         {
-            DataTable rows = (recordSql != "") ? this.b.data_mssql.getDataSet(recordSql).Tables[0]
+            DataTable rows = (recordSql != "") ? SlipGrid.AddBlankRows(this.b.data_mssql.getDataSet(recordSql).Tables[0], this.txt_myIDS.Text)
                 : SlipGrid.BlankRows("id,select_pro,pro_prod,supplier_id,pro_no,product,unit,amount,price,money,remark,storage,avgamount", " ,0, , , , , ,0,0.00,0.00, , ,0", this.txt_myIDS.Text);
             SlipGrid.Bind(this.MyDataGrid, rows, "___-");
         }
@@ -283,11 +283,11 @@ namespace galviVo.Stock
         }
 
         /// <summary>
-        /// 明细的 FROM 片段：有明细时为一段，以调用者要替换的 &lt;br&gt; 结尾
+        /// 明细的 FROM 片段：&lt;br&gt; 由调用者换成计划所关联产品的联接（以 where 条件结尾），其后接 and，调用者接着写供应商条件
         /// </summary>
         private string get_prodictstr_child(string id)
         {
-            return this.b.data_mssql.get_data_int("select count(*) from " + VCom.DBTable.ProduceBatchPlan.Name + " where planid=" + SqlId(id)) > 0 ? "<br>" : "";
+            return "<br> and";
         }
 
         private static void OnServerClick(object sender, EventArgs e)
