@@ -17,8 +17,9 @@ namespace Tests
             string ym = DateTime.Now.Year + "-" + DateTime.Now.Month;
             Db.Exec("insert into storage(title) values('出库仓A')");
             Db.Exec("insert into hrm_department(name,title) values('仓储部','仓储部')");
-            Db.Exec("insert into store_chittystorageout(storageout_id,storageout_ym) values(@p0,@p2),(@p1,@p2)", "OTCK" + Month + "0001", "OTCK" + Month + "0002", ym);
             var site = new Site().SignIn();
+            Assert.Equal("OTCK" + Month + "0001", Site.Fields(site.Get("Stock/otherout.aspx"))["txtchitty_code"]);
+            Db.Exec("insert into store_chittystorageout(storageout_id,storageout_ym) values(@p1,@p2),(@p0,@p2)", "OTCK" + Month + "0001", "OTCK" + Month + "0002", ym);
             var html = site.Get("Stock/otherout.aspx");
             var form = Site.Fields(html);
             Assert.Equal("OTCK" + Month + "0003", form["txtchitty_code"]);

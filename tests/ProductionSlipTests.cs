@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -19,7 +20,7 @@ namespace Tests
             Db.Exec("insert into storage(title) values('成品仓')");
             Db.Exec("insert into store_chittystoragein(chitty_type,storagein_id,storagein_ym) values(12,'a',@p0),(12,'b',@p0),(3,'c',@p0)", Ym);
             var html = new Site().SignIn().Get("Stock/producein.aspx");
-            Assert.Equal("OTPRTN" + Month + "0002", Site.Fields(html)["txtchitty_code"]);
+            Assert.Equal("OTPRTN" + Month + "0003", Site.Fields(html)["txtchitty_code"]);
             Assert.Contains(">成品仓</option>", html);
             Assert.Equal(10, Rows(html));
         }
@@ -51,9 +52,10 @@ namespace Tests
             Assert.Equal("CPCF" + Month + slip.ToString().PadLeft(4, '0'), form["txtinport_id"]);
             Assert.Equal(1, Rows(site.Html));
             Assert.Equal("镀锌钢管", Box(form, "tremark1"));
+            var bare = Db.Exec("insert into store_product(chitty_con) values('POUT-3'); select scope_identity()");
+            Assert.Equal(10, Rows(site.Get("Stock/otherout.aspx?inport=" + bare)));
 
-            var supplier = Db.Exec("insert into galvivo_sunbase_supplier(suppliertitle) values('华东钢材'); select scope_identity()");
-            Db.Exec("update galvivo_sunbase_supplier set supplierno=id where id=@p0", supplier);
+            var supplier = Db.Exec("insert into galvivo_sunbase_supplier(supplierno,suppliertitle) values('GYS-01','华东钢材'); select scope_identity()");
             Db.Exec("insert into shop_product(product_id,supplier_id) values(@p0,@p1)", product, supplier);
             var order = Db.Exec("insert into customer_order(supplierid) values(@p0); select scope_identity()", supplier);
             var plan = Db.Exec("insert into produce_batchplan(orderid,RelateProductId) values(@p0,@p1); select scope_identity()", order, product);
@@ -61,6 +63,7 @@ namespace Tests
             Assert.Equal("华东钢材", form["txtstaff_name"]);
             Assert.Equal(10, Rows(site.Html));
             Assert.Equal(new[] { "1", "0" }, new[] { Box(form, "tamount1"), Box(form, "tamount2") });
+            Assert.Equal(10, Rows(site.Get("Stock/producein.aspx?inport=999999")));
 
             var lines = Db.Exec("insert into store_chittystorageout(storageout_id) values('OUT-L'); select scope_identity()");
             Db.Exec("insert into store_product_item(store_wareid,product,storage,amount) values(@p0,@p1,@p2,3)", lines, product, storage);
@@ -71,6 +74,7 @@ namespace Tests
                 Assert.Equal("OTCK" + Month + id.ToString().PadLeft(4, '0'), form["txtchitty_con"]);
                 Assert.Equal(10, Rows(site.Html));
             }
+            Assert.Equal(10, Rows(site.Get("Stock/produceout.aspx?tmpsave=1&storageout=" + lines)));
         }
 
         [Fact]
@@ -80,10 +84,11 @@ namespace Tests
             var accepted = Db.Exec("insert into store_chittystoragein(storagein_id,chitty_code,chitty_dept,chitty_mademan) values('IN-A','C-A',1377,5); select scope_identity()").ToString();
             Db.Exec("update store_chittystoragein set inport_id=id where id=@p0", accepted);
             var open = Db.Exec("insert into store_chittystoragein(storagein_id,chitty_code,chitty_dept,inport_id) values('IN-B','C-B',1377,'0'); select scope_identity()").ToString();
+            Db.Exec("insert into store_chittystoragein(storagein_id,storagein_ym) values(@p1,@p2),(@p0,@p2)", "CPIN" + Month + "0001", "CPIN" + Month + "0002", Ym);
             var site = new Site().SignIn();
 
             var html = site.Get("Stock/stockcheck.aspx");
-            Assert.StartsWith("CPIN" + Month, Site.Fields(html)["txtchitty_code"]);
+            Assert.Equal("CPIN" + Month + "0003", Site.Fields(html)["txtchitty_code"]);
             Assert.Equal(10, Rows(html));
             Assert.Equal("1", Site.Fields(html)[Regex.Match(html, "name=\"([^\"]*\\$tamount0)\"").Groups[1].Value]);
 
@@ -97,6 +102,15 @@ namespace Tests
             Assert.Contains("id=\"btn_savetally\"", html);
             Assert.DoesNotContain("id=\"btn_ok\"", html);
             Assert.Matches("id=\"btn_saveadd\"[^>]*saveadd1.gif", html);
+
+            var storage = Db.Exec("insert into storage(title) values('待检仓'); select scope_identity()").ToString();
+            var source = Db.Exec("insert into store_chittystoragein(storagein_id) values('IN-C'); select scope_identity()");
+            var linked = Db.Exec("insert into store_product(chitty_con) values('IN-C'); select scope_identity()");
+            Db.Exec("insert into store_product_item(store_wareid,product,storage,price,amount) values(@p0,1,@p1,2.5,6)", linked, storage);
+            var form = Site.Fields(site.Get("Stock/stockcheck.aspx?chkid=" + source));
+            Assert.Equal(new[] { "1", storage }, new[] { form["txt_itemcount"], form["dblchitty_storage"] });
+            site.Get("Stock/stockcheck.aspx?aq=" + source);
+            Assert.Equal(HttpStatusCode.OK, site.Status);
         }
     }
 }

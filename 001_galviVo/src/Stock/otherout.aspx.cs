@@ -99,7 +99,7 @@ namespace galviVo.Stock
             this.btn_print.Attributes.Add("onMouseOut", "this.src='/Images/btn_print.gif'");
 
             this.btn_stockin.Attributes.Add("onMouseMove", "this.src='/Images/stock_in2.gif'");
-            this.btn_stockin.Attributes.Add("onMouseOut", "this.src='/Images/stock_out.gif'");
+            this.btn_stockin.Attributes.Add("onMouseOut", "this.src='/Images/stock_in.gif'");
             this.btn_payment.Attributes.Add("onMouseMove", "this.src='/Images/payment2.gif'");
             this.btn_payment.Attributes.Add("onMouseOut", "this.src='/Images/payment.gif'");
             this.btn_collection.Attributes.Add("onMouseMove", "this.src='/Images/collection2.gif'");
@@ -191,22 +191,27 @@ namespace galviVo.Stock
                             // largest for this slip. The outer TOP 1 only wraps it so at least one
                             // row comes back when items exist.
                             DataSet ds_item = this.b.data_mssql.getDataSet("select TOP 1 (SELECT TOP 1 storage FROM store_product_item WHERE  store_wareid=" + DBType.Int(ds.Tables[0].Rows[0]["id"].ToString(),"0") + " GROUP BY storage ORDER BY SUM(amount) DESC) as storage from store_product_item where store_wareid=" + DBType.Int(ds.Tables[0].Rows[0]["id"].ToString(), "0"));
-                            // txt_myIDS holds that storage id. Being non-empty here skips the
-                            // blank-form branch below.
-                            this.txt_myIDS.Text = ds_item.Tables[0].Rows[0]["storage"].ToString();
-                            this.dblchitty_storageout.Text = ds_item.Tables[0].Rows[0]["storage"].ToString();
-                            ProdictStr += this.get_prodictstr_child(ds.Tables[0].Rows[0]["id"].ToString());
-                            // get_prodictstr_child output ends its fragments with "<br>". Each
-                            // marker is swapped for the product and stock join, so the fragment
-                            // count decides how often that join text repeats.
-                            ProdictStr = ProdictStr.Replace("<br>", "("+VCom.DBTable.Product.Name+" a0,[t_"+IniFile.getstring("id")+"__"+IniFile.getstring("no")+"_stock] a1) left join "+VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
-                            string recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money,(select id from vwiseft_warehouse_slot where warid='"+this.dblchitty_storageout.SelectedValue.ToString()+"' and slotid=a.storage) as storageid";
-                            recordSql += ", (select no from vwiseft_warehouse_slot where warid='" + this.dblchitty_storageout.SelectedValue.ToString() + "' and  slotid=a.storage) as storageno";
-                            // The stock table name is built from the configured "id" and "no"
-                            // values; both must be set or the name breaks.
-                            recordSql += ",(select (sum(sign) * sum(amount)) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price) as avgamount";
-                            recordSql += ",(select avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price group by avgamount) as stock from " + ProdictStr + " and chitty_id=" + this.txt_myIDS.Text;
-                            this.switchDesign(recordSql);
+                            // A slip with no lines gives no row; txt_myIDS then stays empty and a blank
+                            // form is prepared below.
+                            if (ds_item.Tables[0].Rows.Count > 0)
+                            {
+                                // txt_myIDS holds that storage id. Being non-empty here skips the
+                                // blank-form branch below.
+                                this.txt_myIDS.Text = ds_item.Tables[0].Rows[0]["storage"].ToString();
+                                this.dblchitty_storageout.Text = ds_item.Tables[0].Rows[0]["storage"].ToString();
+                                ProdictStr += this.get_prodictstr_child(ds.Tables[0].Rows[0]["id"].ToString());
+                                // get_prodictstr_child output ends its fragments with "<br>". Each
+                                // marker is swapped for the product and stock join, so the fragment
+                                // count decides how often that join text repeats.
+                                ProdictStr = ProdictStr.Replace("<br>", "("+VCom.DBTable.Product.Name+" a0,[t_"+IniFile.getstring("id")+"__"+IniFile.getstring("no")+"_stock] a1) left join "+VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
+                                string recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money,(select id from vwiseft_warehouse_slot where warid='"+this.dblchitty_storageout.SelectedValue.ToString()+"' and slotid=a.storage) as storageid";
+                                recordSql += ", (select no from vwiseft_warehouse_slot where warid='" + this.dblchitty_storageout.SelectedValue.ToString() + "' and  slotid=a.storage) as storageno";
+                                // The stock table name is built from the configured "id" and "no"
+                                // values; both must be set or the name breaks.
+                                recordSql += ",(select (sum(sign) * sum(amount)) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price) as avgamount";
+                                recordSql += ",(select avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price group by avgamount) as stock from " + ProdictStr + " and chitty_id=" + this.txt_myIDS.Text;
+                                this.switchDesign(recordSql);
+                            }
                         }
                     }
                 }
@@ -215,13 +220,12 @@ namespace galviVo.Stock
                 // are prepared.
                 if (this.txt_myIDS.Text == "")
                 {
-                    int j = 0;
-                    DataSet ds_db = this.b.data_mssql.getDataSet("select storageout_id from store_chittystorageout where storageout_ym =" + this.b.sun_formatString(System.DateTime.Now.Year + "-" + System.DateTime.Now.Month));
+                    int j = 1;
+                    DataSet ds_db = this.b.data_mssql.getDataSet("select storageout_id from store_chittystorageout where storageout_ym =" + this.b.sun_formatString(System.DateTime.Now.Year + "-" + System.DateTime.Now.Month) + " order by storageout_id");
                     // Finds the first gap in this month's numbers. Row i-1 is compared with the
                     // number sun_no builds for i, and the first mismatch gives j = i. If every row
-                    // matches, j ends at count + 1; with no rows j stays 0. For example, stored
-                    // numbers for 1, 2 and 4 give j = 3. This relies on rows arriving in number
-                    // order.
+                    // matches, j ends at count + 1; with no rows j stays 1. For example, stored
+                    // numbers for 1, 2 and 4 give j = 3. The rows come in number order.
                     for (int i = 1; i <= ds_db.Tables[0].Rows.Count; i++)
                     {
                         if (this.b.sun_no(i.ToString(), "OTCK") != ds_db.Tables[0].Rows[i - 1]["storageout_id"].ToString())

@@ -146,14 +146,16 @@ namespace galviVo.Stock
                 {
                     if (Request.Params.Get("inport") != "")
                     {
-                        // Finds the supplier of the customer order behind the production plan. If
-                        // no plan matches, Rows[0] throws.
+                        // Finds the supplier of the customer order behind the production plan. No
+                        // plan, or an order with no supplier, gives supplier id 0, which matches none.
                         DataSet ds2 = this.b.data_mssql.getDataSet("select supplierid from "+VCom.DBTable.ProduceBatchPlan.Name+" a1 left join "+VCom.DBTable.CustomerOrder.Name+" a2 on a1.orderid=a2.CustomerOrderID where a1.planid=" + SqlId(Request.Params.Get("inport")));
-                        // supplierid is written into the SQL as read from the database, so it must
-                        // be numeric.
-                        DataSet ds3 = this.b.data_mssql.getDataSet("select supplierno,suppliertitle from galvivo_sunbase_supplier where id="+ds2.Tables[0].Rows[0]["supplierid"].ToString());
-                        this.txtstaff_id.Text = ds3.Tables[0].Rows[0]["supplierno"].ToString();
-                        this.txtstaff_name.Text = ds3.Tables[0].Rows[0]["suppliertitle"].ToString();
+                        string supplierid = (ds2.Tables[0].Rows.Count > 0) ? DBType.Int(ds2.Tables[0].Rows[0]["supplierid"].ToString(), "0") : "0";
+                        DataSet ds3 = this.b.data_mssql.getDataSet("select supplierno,suppliertitle from galvivo_sunbase_supplier where id="+supplierid);
+                        if (ds3.Tables[0].Rows.Count > 0)
+                        {
+                            this.txtstaff_id.Text = ds3.Tables[0].Rows[0]["supplierno"].ToString();
+                            this.txtstaff_name.Text = ds3.Tables[0].Rows[0]["suppliertitle"].ToString();
+                        }
                         
                         // The prefix adds 1000 to the site id; for example, site 5 gives
                         // "CPPN_1005".
@@ -174,7 +176,7 @@ namespace galviVo.Stock
                             // On-hand quantity is the signed sum of amount, rounded to 4 places,
                             // for the product in storage 2400.
                             recordSql += ",(select round(sum(sign * amount),4) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where product=a0.id and storage=2400) as avgamount";
-                            recordSql += ",(select top 1 avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where product=a0.id and storage=2400 group by avgamount) as stock from " + ProdictStr + " a4.supplier_id="+DBType.String(ds3.Tables[0].Rows[0]["supplierno"].ToString(),"");
+                            recordSql += ",(select top 1 avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where product=a0.id and storage=2400 group by avgamount) as stock from " + ProdictStr + " a4.supplier_id="+supplierid;
 
                         }
                     }
@@ -202,9 +204,9 @@ namespace galviVo.Stock
                         j = i + 1;
                     }
 
-                    // The displayed number is built from the row count itself; for example, 7
-                    // slips this month give the number for 7.
-                    this.txtchitty_code.Text = b.sun_no(ds_db.Tables[0].Rows.Count.ToString(), "OTPRTN");
+                    // The displayed number follows this month's slips; for example, 7 slips this
+                    // month give the number for 8.
+                    this.txtchitty_code.Text = b.sun_no((ds_db.Tables[0].Rows.Count + 1).ToString(), "OTPRTN");
 
                     this.txt_myIDS.Text = "";
                     int o = 1;

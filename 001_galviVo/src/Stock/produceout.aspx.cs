@@ -99,7 +99,7 @@ namespace galviVo.Stock
             this.btn_print.Attributes.Add("onMouseOut", "this.src='/Images/btn_print.gif'");
 
             this.btn_stockin.Attributes.Add("onMouseMove", "this.src='/Images/stock_in2.gif'");
-            this.btn_stockin.Attributes.Add("onMouseOut", "this.src='/Images/stock_out.gif'");
+            this.btn_stockin.Attributes.Add("onMouseOut", "this.src='/Images/stock_in.gif'");
             this.btn_payment.Attributes.Add("onMouseMove", "this.src='/Images/payment2.gif'");
             this.btn_payment.Attributes.Add("onMouseOut", "this.src='/Images/payment.gif'");
             this.btn_collection.Attributes.Add("onMouseMove", "this.src='/Images/collection2.gif'");
@@ -160,11 +160,12 @@ namespace galviVo.Stock
                             ProdictStr += this.get_prodictstr_child(ds.Tables[0].Rows[0]["id"].ToString());
                             ProdictStr = ProdictStr.Replace("<br>", VCom.DBTable.Product.Name+" a0,[t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock] a1) left join " + VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
                             // Without "tmpsave" the condition "1<>1" matches nothing, so the grid
-                            // only gets its columns and no rows.
-                            ProdictStr += (Request.Params.Get("tmpsave") != null) ? ("and chitty_id=" + this.txt_myIDS.Text) : "and 1<>1";
+                            // only gets its columns and no rows. With it, chitty_id is compared with
+                            // txt_myIDS read as a number (0 while it is empty).
+                            ProdictStr += (Request.Params.Get("tmpsave") != null) ? ("and chitty_id=" + SqlId(this.txt_myIDS.Text)) : "and 1<>1";
                             // For each item, storage is the one holding the largest summed amount
                             // for the same ware id.
-                            recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money,0 as storageid,0 as stock,(select distinct top 1 storage from store_product_item where store_wareid=a.store_wareid group by storage,chitty_id order by sum(amount) desc) as storage";
+                            recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money,0 as storageid,0 as stock,(select top 1 storage from store_product_item where store_wareid=a.store_wareid group by storage order by sum(amount) desc) as storage";
                             recordSql += ", (select no from vwiseft_warehouse_slot where warid=2444 and  slotid=2444) as storageno";
                             recordSql += ",(select (sum(sign) * sum(amount)) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price) as avgamount";
                             recordSql += ",(select avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price group by avgamount) as stock from " + ProdictStr ;

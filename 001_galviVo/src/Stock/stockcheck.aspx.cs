@@ -204,7 +204,7 @@ namespace galviVo.Stock
                         for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                         {
 
-                            DataSet ds_item = this.b.data_mssql.getDataSet("select COUNT(*) as c,a.product, ((a.price=0)&&((select avg(price) from "+VCom.DBTable.shop_product.Name+" where product_id=a.product))=0) as iszero,a.price,a.storage,(select top 1 a3.id from product_list a0,product_supplier a2,"+VCom.DBTable.shop_product.Name+" a3,galvivo_sunbase_supplier a1 where a3.product_id=a0.id and a2.product_id = a0.id and a2.supplier_id = a1.id and a1.state_buys = 1 and a3.product_id=a.product) as product from store_product_item a where store_wareid=" + DBType.Int(ds.Tables[0].Rows[i]["id"].ToString(),"0") + " group by a.product,a.price,a.storage");
+                            DataSet ds_item = this.b.data_mssql.getDataSet("select COUNT(*) as c,a.product, cast(case when a.price=0 and (select avg(price) from "+VCom.DBTable.shop_product.Name+" where product_id=a.product)=0 then 1 else 0 end as bit) as iszero,a.price,a.storage,(select top 1 a3.id from product_list a0,product_supplier a2,"+VCom.DBTable.shop_product.Name+" a3,galvivo_sunbase_supplier a1 where a3.product_id=a0.id and a2.product_id = a0.id and a2.supplier_id = a1.id and a1.state_buys = 1 and a3.product_id=a.product) as product from store_product_item a where store_wareid=" + DBType.Int(ds.Tables[0].Rows[i]["id"].ToString(),"0") + " group by a.product,a.price,a.storage");
                             for (int t = 0; t < ds_item.Tables[0].Rows.Count; t++)
                             {
                                 // Both branches append the same storage id, so the zero-price flag
@@ -238,8 +238,8 @@ namespace galviVo.Stock
                     // Reached when no linked source product added any storage.
                     if (this.txt_myIDS.Text == "")
                     {
-                        int j = 0;
-                        DataSet ds_db = this.b.data_mssql.getDataSet("select storagein_id from store_chittystoragein where storagein_ym =" + this.b.sun_formatString(System.DateTime.Now.Year + "-" + System.DateTime.Now.Month));
+                        int j = 1;
+                        DataSet ds_db = this.b.data_mssql.getDataSet("select storagein_id from store_chittystoragein where storagein_ym =" + this.b.sun_formatString(System.DateTime.Now.Year + "-" + System.DateTime.Now.Month) + " order by storagein_id");
                         for (int i = 1; i <= ds_db.Tables[0].Rows.Count; i++)
                         {
                             if (this.b.sun_no(i.ToString(), "CPIN") != ds_db.Tables[0].Rows[i - 1]["storagein_id"].ToString())
@@ -303,9 +303,10 @@ namespace galviVo.Stock
 
                     if (Request.Params.Get("chkid") != null)
                     {
-                        // The storage list is cleared before copying, so any later selection must
-                        // name a value that gets re-added.
+                        // The storage list is cleared and bound again from the storage table, so the
+                        // copied slip's storage can be selected.
                         dblchitty_storage.Items.Clear();
+                        dblchitty_storage.DataBind();
                         string[] id = Request.Params.Get("chkid").Split(',');
                         this.txtchitty_mademan.Text = b.getcookievalue(Request.Cookies, "evronor_sunbase_oper_name");
                         this.txtchitty_tallyman.Text = b.getcookievalue(Request.Cookies, "evronor_sunbase_oper_name");
@@ -327,10 +328,12 @@ namespace galviVo.Stock
                             this.txtchitty_mademan.Text = (str == "add") ? this.b.sun_matter("opername") : dset.Tables[0].Rows[0]["chitty_mademan"].ToString();
                             this.txtchitty_tallyman.Text = (str == "add") ? this.b.sun_matter("opername") : dset.Tables[0].Rows[0]["chitty_tallyman"].ToString();
                             this.txtchitty_code.Text = (str == "add") ? "" : dset.Tables[0].Rows[0]["chitty_code"].ToString();
-                            DataSet ds = this.b.data_mssql.getDataSet("select id from store_product where id=" + SqlId(id[i]));
+                            // Source products are matched on chitty_con holding the slip's storagein_id,
+                            // as when a slip is opened for acceptance.
+                            DataSet ds = this.b.data_mssql.getDataSet("select id from store_product where chitty_con=@con", new System.Data.SqlClient.SqlParameter("@con", dset.Tables[0].Rows[0]["storagein_id"].ToString()));
                             if (ds.Tables[0].Rows.Count > 0)
                             {
-                                DataSet ds_item = this.b.data_mssql.getDataSet("select COUNT(*) as c,a.product, ((a.price=0)&&((select avg(price) from "+VCom.DBTable.shop_product.Name+" where product_id=a.product))=0) as iszero,a.price,a.storage,(select top 1 a3.id from product_list a0,product_supplier a2,"+VCom.DBTable.shop_product.Name+" a3,galvivo_sunbase_supplier a1 where a3.product_id=a0.id and a2.product_id = a0.id and a2.supplier_id = a1.id and a1.state_buys = 1 and a3.product_id=a.product) as product from store_product_item a where store_wareid=" + SqlId(id[i]) + " group by a.product,a.price,a.storage");
+                                DataSet ds_item = this.b.data_mssql.getDataSet("select COUNT(*) as c,a.product, cast(case when a.price=0 and (select avg(price) from "+VCom.DBTable.shop_product.Name+" where product_id=a.product)=0 then 1 else 0 end as bit) as iszero,a.price,a.storage,(select top 1 a3.id from product_list a0,product_supplier a2,"+VCom.DBTable.shop_product.Name+" a3,galvivo_sunbase_supplier a1 where a3.product_id=a0.id and a2.product_id = a0.id and a2.supplier_id = a1.id and a1.state_buys = 1 and a3.product_id=a.product) as product from store_product_item a where store_wareid=" + DBType.Int(ds.Tables[0].Rows[0]["id"].ToString(), "0") + " group by a.product,a.price,a.storage");
                                 for (int t = 0; t < ds_item.Tables[0].Rows.Count; t++)
                                 {
                                     if (ds_item.Tables[0].Rows[t]["iszero"].ToString() == "False")
@@ -352,7 +355,7 @@ namespace galviVo.Stock
                                         this.dblchitty_storage.Text = ds_item.Tables[0].Rows[0]["storage"].ToString();
 
 
-                                    ProdictStr += "select product,price,storage from store_product_item where store_wareid=" + SqlId(id[i]) + " group by storage,product,price<br>";
+                                    ProdictStr += "select product,price,storage from store_product_item where store_wareid=" + DBType.Int(ds.Tables[0].Rows[0]["id"].ToString(), "0") + " group by storage,product,price<br>";
 
                                     itemcount2++;
                                 }
@@ -391,12 +394,12 @@ namespace galviVo.Stock
                         // prepared only then.
                         if (Request.Form.Get("hlArrayDes") == null)
                         {
-                            int j = 0;
-                            // txtchitty_id becomes the year plus month as a sum, not as joined
-                            // text; for example, 2024 + 5 gives "2029".
-                            this.txtchitty_id.Text = b.sun_no(System.DateTime.Now.Year + System.DateTime.Now.Month + "", "CPIN");
+                            int j = 1;
+                            // txtchitty_id takes the year and month as joined text; for example,
+                            // 2024 and 5 give "20245".
+                            this.txtchitty_id.Text = b.sun_no(System.DateTime.Now.Year + "" + System.DateTime.Now.Month, "CPIN");
 
-                            DataSet ds_db = this.b.data_mssql.getDataSet("select storagein_id from store_chittystoragein where storagein_ym =" + this.b.sun_formatString(System.DateTime.Now.Year + "-" + System.DateTime.Now.Month));
+                            DataSet ds_db = this.b.data_mssql.getDataSet("select storagein_id from store_chittystoragein where storagein_ym =" + this.b.sun_formatString(System.DateTime.Now.Year + "-" + System.DateTime.Now.Month) + " order by storagein_id");
                             for (int i = 1; i <= ds_db.Tables[0].Rows.Count; i++)
                             {
                                 if (this.b.sun_no(i.ToString(), "CPIN") != ds_db.Tables[0].Rows[i - 1]["storagein_id"].ToString())
@@ -446,7 +449,7 @@ namespace galviVo.Stock
                                 ((System.Web.UI.WebControls.TextBox)this.Row(count).FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
                                 ((System.Web.UI.WebControls.TextBox)this.Row(count).FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
                                 ((System.Web.UI.WebControls.TextBox)this.Row(count).FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
-                                this.lbchitty_money.Text = Request.Form.Get("hlbchitty_money");
+                                this.lbchitty_money.Text = HttpUtility.HtmlEncode(Request.Form.Get("hlbchitty_money"));
                                 this.txtpro_prices.Text = Request.Form.Get("txtpro_prices");
                             }
                         }
