@@ -39,10 +39,7 @@ namespace galviVo.Base
         protected TextBox txt_keyword;
 
 		
-		/// <summary>
-		/// This field is static, so its value is shared by every request and user of this page.
-		/// </summary>
-		private static int intRecordCount;
+		private int intRecordCount;
 		int intCurrentPageIndex; //当前页码
 		string _order;//order
 		
@@ -67,7 +64,12 @@ namespace galviVo.Base
 			choose.ItemTemplate = new ColumnTemplate1();
 			MyDataGrid.Columns.Add(choose);
 	   
-	          // Throws if the session has no "Users" entry.
+	          // With no "Users" entry in the session (not signed in, or the session has
+	          // expired) the picker goes to the sign-in page.
+	          if (Session["Users"] == null)
+	          {
+	          	Response.Redirect("../Setup/sys_login.aspx");
+	          }
 	          name=Session["Users"].ToString(); 
 	          	
 	      
@@ -131,7 +133,7 @@ namespace galviVo.Base
 			{
 			    if (Request.QueryString["taginternal"]=="1")
 			    {
-			     myWhere=" and wipeout=0 and is_batch=1 and tpls LIKE '%供应商%' or tag_type=1";
+			     myWhere=" and wipeout=0 and is_batch=1 and tpls LIKE '%供应商%' and tag_type=1";
 			    }
 			}
             

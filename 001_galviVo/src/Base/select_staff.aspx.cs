@@ -35,10 +35,7 @@ namespace galviVo.Base
 		protected HtmlGenericControl chatcontent; //table content
 		protected DataGrid MyDataGrid = new DataGrid();
 		
-		/// <summary>
-		/// This field is static, so its value is shared across all requests and users.
-		/// </summary>
-		private static int intRecordCount;
+		private int intRecordCount;
 		int intCurrentPageIndex; //当前页码
 		
 		protected System.Web.UI.WebControls.TextBox txt_dept;
@@ -66,7 +63,12 @@ namespace galviVo.Base
 			choose.ItemTemplate = new ColumnTemplate1();
 			MyDataGrid.Columns.Add(choose);
 	   
-	          // Throws if the session has no "Users" entry.
+	          // With no "Users" entry in the session (not signed in, or the session has
+	          // expired) the picker goes to the sign-in page.
+	          if (Session["Users"] == null)
+	          {
+	          	Response.Redirect("../Setup/sys_login.aspx");
+	          }
 	          name=Session["Users"].ToString(); 
 	          	
 	      

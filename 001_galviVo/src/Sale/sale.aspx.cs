@@ -57,6 +57,7 @@ namespace galviVo.Sale {
 	    override protected void OnInit(EventArgs e) {
 			this.Load += new System.EventHandler(this.Page_Load);
 			this.PreRender += new System.EventHandler(this.Page_PreRender);
+			base.OnInit(e);
 		}
 		/// <summary>
 		/// 新单据：部门列表，登录操作员为制单人和复核人，今天的日期，本月的下一个单据号，十行空明细
