@@ -32,9 +32,10 @@ namespace VCom
 			}
 			catch( System.Exception e )
 			{
-				// Failures are only written to the console; the object is still created, possibly
-				// with an unopened connection.
+				// Failures are written to the console and raised to the caller, so no object is
+				// made without an open connection.
 				System.Console.WriteLine("The following exception was raised: " + e.Message);
+				throw;
 			}
 		}	
 
