@@ -104,6 +104,7 @@ namespace Tests
             Assert.Matches("id=\"btn_saveadd\"[^>]*saveadd1.gif", html);
 
             var storage = Db.Exec("insert into storage(title) values('待检仓'); select scope_identity()").ToString();
+            Db.Exec("insert into storage(title) values('备用仓')");
             var source = Db.Exec("insert into store_chittystoragein(storagein_id) values('IN-C'); select scope_identity()");
             var linked = Db.Exec("insert into store_product(chitty_con) values('IN-C'); select scope_identity()");
             Db.Exec("insert into store_product_item(store_wareid,product,storage,price,amount) values(@p0,1,@p1,2.5,6)", linked, storage);
