@@ -5,7 +5,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 ROOT=$PWD
-WEB=$ROOT/001_galviVo/src
+WEB=$ROOT/galviVo/src
 RUN=$ROOT/.run
 FCGI=9123
 DBPORT=14330

@@ -8,7 +8,7 @@ namespace Tests
 {
     public class ViewsTests
     {
-        static string WebRoot => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ViewsTests).Assembly.Location), "../../001_galviVo/src"));
+        static string WebRoot => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ViewsTests).Assembly.Location), "../../galviVo/src"));
 
         [Fact]
         public void Every_page_opens_with_its_form()
