@@ -65,7 +65,7 @@ namespace galviVo.Base
           }
             
 			// Always binds page 1, because PageIndex is not changed before this call.
-			lb_mybind(Convert.ToInt32(PageIndex));
+			lb_mybind(PageIndex);
 			this.sortcontent.Controls.Add(MyDataGrid);
 			}
 

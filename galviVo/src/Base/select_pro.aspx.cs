@@ -92,7 +92,7 @@ namespace galviVo.Base
 				// The page is reset to 1 on every request, postback or not.
 				PageIndex=1;
 			
-			lb_mybind(Convert.ToInt32(PageIndex));
+			lb_mybind(PageIndex);
 			
 			this.chatcontent.Controls.Add(MyDataGrid);
 			
@@ -159,7 +159,7 @@ namespace galviVo.Base
 		{
 			
 			string keyword = this.txt_keyword.Text.Trim();
-			string keyword2 = this.txt_sort.Text.ToString().Trim();
+			string keyword2 = this.txt_sort.Text.Trim();
             // Cleared so the same choice is not acted on again on the next postback.
             this.txt_sort.Text = "";
             // A txt_myIDS value in the query string overrides the text box.
@@ -170,8 +170,8 @@ namespace galviVo.Base
 		    if(keyword2!="" && keyword2!=null && keyword2!="0")
             {
 			          
-			          this.txt_myIDS.Text=bs.PValues("vprovider","id",""+keyword2+"");
-			          this.txt_myname.Text=bs.PValues("vprovider","name",""+keyword2+""); 
+			          this.txt_myIDS.Text=bs.PValues("vprovider","id",keyword2);
+			          this.txt_myname.Text=bs.PValues("vprovider","name",keyword2); 
 			          
 			          String js ="<script language=javascript>";
 					  js +="function check(){";
@@ -180,7 +180,7 @@ namespace galviVo.Base
 					  js +="check()";	
 					  js +="</script>";
 					  Response.Write(js);
-					 Response.Redirect("back.aspx?txt_myID="+QueryValue(keyword2)+"&txt_myIDS="+QueryValue(this.txt_myIDS.Text)+"");
+					 Response.Redirect("back.aspx?txt_myID="+QueryValue(keyword2)+"&txt_myIDS="+QueryValue(this.txt_myIDS.Text));
 		    }
 			Vbase o_base = new Vbase();
 			DataTable myTable = new DataTable();

@@ -92,7 +92,7 @@ namespace galviVo.Base
 			// Always binds page 1, including on postbacks.
 			PageIndex=1;
 			
-			lb_mybind(Convert.ToInt32(PageIndex));
+			lb_mybind(PageIndex);
 			
 			this.chatcontent.Controls.Add(MyDataGrid);
 			
@@ -155,15 +155,15 @@ namespace galviVo.Base
 		private int lb_mybind(int o_pagenumber)
 		{
 			
-			string keyword2 = this.txt_dept.Text.ToString().Trim();	
+			string keyword2 = this.txt_dept.Text.Trim();	
             // Cleared so the selection is not repeated on the next postback.
             this.txt_dept.Text = "";
             
             if(keyword2!="" && keyword2!=null && keyword2!="0")
             {
 			          
-			          this.txt_myIDS.Text=bs.PValues("vstaff","id",""+keyword2+"");
-			          this.txt_myname.Text=bs.PValues("vstaff","name",""+keyword2+""); 
+			          this.txt_myIDS.Text=bs.PValues("vstaff","id",keyword2);
+			          this.txt_myname.Text=bs.PValues("vstaff","name",keyword2); 
 			          
 			          String js ="<script language=javascript>";
 					  js +="function check(){";
@@ -173,7 +173,7 @@ namespace galviVo.Base
 					  js +="</script>";
 					  Response.Write(js);
 					 
-					 Response.Redirect("back.aspx?txt_myID="+QueryValue(keyword2)+"&txt_myIDS="+QueryValue(this.txt_myIDS.Text)+"");
+					 Response.Redirect("back.aspx?txt_myID="+QueryValue(keyword2)+"&txt_myIDS="+QueryValue(this.txt_myIDS.Text));
 		    }
 			Vbase o_base = new Vbase();
 			DataTable myTable = new DataTable();

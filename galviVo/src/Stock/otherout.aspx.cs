@@ -204,8 +204,8 @@ namespace galviVo.Stock
                                 // marker is swapped for the product and stock join, so the fragment
                                 // count decides how often that join text repeats.
                                 ProdictStr = ProdictStr.Replace("<br>", "("+VCom.DBTable.Product.Name+" a0,[t_"+IniFile.getstring("id")+"__"+IniFile.getstring("no")+"_stock] a1) left join "+VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
-                                string recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money,(select id from vwiseft_warehouse_slot where warid='"+this.dblchitty_storageout.SelectedValue.ToString()+"' and slotid=a.storage) as storageid";
-                                recordSql += ", (select no from vwiseft_warehouse_slot where warid='" + this.dblchitty_storageout.SelectedValue.ToString() + "' and  slotid=a.storage) as storageno";
+                                string recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money,(select id from vwiseft_warehouse_slot where warid='"+this.dblchitty_storageout.SelectedValue+"' and slotid=a.storage) as storageid";
+                                recordSql += ", (select no from vwiseft_warehouse_slot where warid='" + this.dblchitty_storageout.SelectedValue + "' and  slotid=a.storage) as storageno";
                                 // The stock table name is built from the configured "id" and "no"
                                 // values; both must be set or the name breaks.
                                 recordSql += ",(select (sum(sign) * sum(amount)) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price) as avgamount";
@@ -268,13 +268,13 @@ namespace galviVo.Stock
                     // positions 5 to 11 are tied to the grid's column order.
                     for (int count = 1; count <= itemcount; count++)
                     {
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[0];
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("C" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[1];
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].Split('_')[0];
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("C" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].Split('_')[1];
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[6].Text;
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("dbl_storageout" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('-')[1];
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("dbl_storageout" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].Split('-')[1];
                         ((System.Web.UI.WebControls.Label)this.MyDataGrid.Items[count - 1].FindControl("unit" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[5].Text;
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tavgamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[11].Text;
                         // This runs once per row but always copies the same posted total.

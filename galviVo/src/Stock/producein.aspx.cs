@@ -237,13 +237,13 @@ namespace galviVo.Stock
                         // index 1 and batch at index 2.
                         System.Web.UI.WebControls.CheckBox checkbox = ((System.Web.UI.WebControls.CheckBox)this.MyDataGrid.Items[count - 1].FindControl("select_pro" + count));
                         checkbox.Checked = Convert.ToBoolean("False");
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[1];
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("C" + count)).SelectedValue = DBType.String(this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('_')[2], "");
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].Split('_')[1];
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("C" + count)).SelectedValue = DBType.String(this.MyDataGrid.DataKeyField.Split(',')[count - 1].Split('_')[2], "");
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tprice" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[8].Text;
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tcost" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[9].Text;
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tremark" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[10].Text;
-                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("dbl_storagein" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].ToString().Split('-')[1];
+                        ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("dbl_storagein" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].Split('-')[1];
                         ((System.Web.UI.WebControls.Label)this.MyDataGrid.Items[count - 1].FindControl("unit" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[6].Text;
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tavgamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[12].Text;
                         this.lbchitty_money.Text = Request.Form.Get("hlbchitty_money");

@@ -211,11 +211,11 @@ namespace galviVo.Stock
                                 // does not change txt_myIDS here.
                                 if (ds_item.Tables[0].Rows[t]["iszero"].ToString() == "False")
                                 {
-                                    this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (ds_item.Tables[0].Rows[t]["storage"].ToString() + "") : ("," + ds_item.Tables[0].Rows[t]["storage"].ToString() + "");
+                                    this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (ds_item.Tables[0].Rows[t]["storage"].ToString()) : ("," + ds_item.Tables[0].Rows[t]["storage"].ToString());
                                 }
                                 else
                                 {
-                                    this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (ds_item.Tables[0].Rows[t]["storage"].ToString() + "") : ("," + ds_item.Tables[0].Rows[t]["storage"].ToString() + "");
+                                    this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (ds_item.Tables[0].Rows[t]["storage"].ToString()) : ("," + ds_item.Tables[0].Rows[t]["storage"].ToString());
                                 }
                                 // The header storage follows the last item row read.
                                 this.dblchitty_storage.SelectedValue = ds_item.Tables[0].Rows[t]["storage"].ToString();
@@ -271,7 +271,7 @@ namespace galviVo.Stock
                             // Adds a key "o-i" with o one below i: "0-1", "1-2" and so on up to
                             // "9-10".
                             object param3 = o + "-" + i;
-                            this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (param3 + "") : ("," + param3 + "");
+                            this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (param3) : ("," + param3);
 
                             o++;
                         }
@@ -345,7 +345,7 @@ namespace galviVo.Stock
                                     }
                                     else
                                     {
-                                        this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (ds_item.Tables[0].Rows[t]["storage"].ToString() + "_" + ds_item.Tables[0].Rows[t]["product"].ToString() + "") : ("," + ds_item.Tables[0].Rows[t]["storage"].ToString() + "_" + ds_item.Tables[0].Rows[t]["product"].ToString() + "");
+                                        this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (ds_item.Tables[0].Rows[t]["storage"].ToString() + "_" + ds_item.Tables[0].Rows[t]["product"].ToString()) : ("," + ds_item.Tables[0].Rows[t]["storage"].ToString() + "_" + ds_item.Tables[0].Rows[t]["product"].ToString());
                                     }
                                     // The header storage is always taken from the first grouped
                                     // row, not the current one.
