@@ -33,9 +33,9 @@ namespace galviVo.Finance
                 // up inside that row's container, not page-wide.
                 ColumnTemplate1.ID = "txtchitty_remark";
                 ColumnTemplate1.width = "200";
-                // An empty textLenth is passed through unchanged, the same as in the sibling
+                // An empty textLength is passed through unchanged, the same as in the sibling
                 // templates.
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.BindField = "chitty_remark";
                 ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
                 container.Controls.Add(ColumnTemplate1);
@@ -60,7 +60,7 @@ namespace galviVo.Finance
                 // MaxLength caps the input at 7 characters, counting any sign or decimal point.
                 // Larger quantities cannot be entered in this cell.
                 ColumnTemplate1.MaxLength = "7";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 // onlynum "num" marks the cell as numeric-only input.
                 ColumnTemplate1.onlynum = "num";
                 ColumnTemplate1.BindField = "chitty_amts";
@@ -89,7 +89,7 @@ namespace galviVo.Finance
                 // 10 characters allows, for example, "1234567.89". Payout allows 15 in the same
                 // column, so the two pages accept different largest amounts.
                 ColumnTemplate1.MaxLength = "10";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.onlynum = "num";
                 ColumnTemplate1.BindField = "chitty_moneys";
                 ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";

@@ -29,7 +29,7 @@ namespace galviVo.Finance
                 ColumnTemplate1.type = "text";
                 ColumnTemplate1.ID = "txt_text";
                 ColumnTemplate1.width = "200";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.BindField = "NAME";
                 ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
                 container.Controls.Add(ColumnTemplate1);

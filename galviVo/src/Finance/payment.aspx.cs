@@ -29,7 +29,7 @@ namespace galviVo.Finance
                 ColumnTemplate1.type = "text";                
                 ColumnTemplate1.ID = "txtchitty_remark";
                 ColumnTemplate1.width = "290";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.BindField = "chitty_remark";
                 ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
                 container.Controls.Add(ColumnTemplate1);
@@ -52,7 +52,7 @@ namespace galviVo.Finance
                 ColumnTemplate1.ID = "txt_amts";
                 ColumnTemplate1.width = "50";
                 ColumnTemplate1.MaxLength = "7";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.onlynum = "num";
                 // Right alignment keeps the digits of figures in different rows lined up.
                 ColumnTemplate1.align = "right";
@@ -81,7 +81,7 @@ namespace galviVo.Finance
                 ColumnTemplate1.ID = "txt_moneys";
                 ColumnTemplate1.width = "100";
                 ColumnTemplate1.MaxLength = "10";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.onlynum = "num";
                 ColumnTemplate1.BindField = "chitty_moneys";
                 ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";

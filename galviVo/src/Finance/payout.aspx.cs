@@ -28,7 +28,7 @@ namespace galviVo.Finance
                 ColumnTemplate1.type = "text";
                 ColumnTemplate1.ID = "txtchitty_remark";
                 ColumnTemplate1.width = "220";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.BindField = "chitty_remark";
                 ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
                 container.Controls.Add(ColumnTemplate1);
@@ -51,7 +51,7 @@ namespace galviVo.Finance
                 ColumnTemplate1.ID = "txt_amts";
                 ColumnTemplate1.width = "50";
                 ColumnTemplate1.MaxLength = "7";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.onlynum = "num";
                 ColumnTemplate1.align = "right";
                 ColumnTemplate1.BindField = "chitty_amts";
@@ -78,7 +78,7 @@ namespace galviVo.Finance
                 // 15 characters allows, for example, "123456789012.34". Anything stored from this
                 // cell needs room for that width.
                 ColumnTemplate1.MaxLength = "15";
-                ColumnTemplate1.textLenth = "";
+                ColumnTemplate1.textLength = "";
                 ColumnTemplate1.onlynum = "num";
                 // Right-aligned so the amounts line up by digit.
                 ColumnTemplate1.align = "right";

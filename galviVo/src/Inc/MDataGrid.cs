@@ -166,7 +166,7 @@ namespace galviVo.Inc
 		{
 			public string type = "text";
 			public string width = "";
-			public string textLenth = "";
+			public string textLength = "";
 			public string MaxLength = "";
 			public string onlynum = "";
 			public string align = "";

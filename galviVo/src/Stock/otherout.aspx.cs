@@ -186,7 +186,7 @@ namespace galviVo.Stock
                         DataSet ds = this.b.data_mssql.getDataSet("select id from store_product where id=" + SqlId(Request.Params.Get("inport")));
                         if (ds.Tables[0].Rows.Count > 0)
                         {
-                            string ProdictStr = "";
+                            string ProductStr = "";
                             // The inner query picks the storage whose summed item amount is
                             // largest for this slip. The outer TOP 1 only wraps it so at least one
                             // row comes back when items exist.
@@ -199,17 +199,17 @@ namespace galviVo.Stock
                                 // blank-form branch below.
                                 this.txt_myIDS.Text = ds_item.Tables[0].Rows[0]["storage"].ToString();
                                 this.dblchitty_storageout.Text = ds_item.Tables[0].Rows[0]["storage"].ToString();
-                                ProdictStr += this.get_prodictstr_child(ds.Tables[0].Rows[0]["id"].ToString());
-                                // get_prodictstr_child output ends its fragments with "<br>". Each
+                                ProductStr += this.get_productstr_child(ds.Tables[0].Rows[0]["id"].ToString());
+                                // get_productstr_child output ends its fragments with "<br>". Each
                                 // marker is swapped for the product and stock join, so the fragment
                                 // count decides how often that join text repeats.
-                                ProdictStr = ProdictStr.Replace("<br>", "("+VCom.DBTable.Product.Name+" a0,[t_"+IniFile.getstring("id")+"__"+IniFile.getstring("no")+"_stock] a1) left join "+VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
+                                ProductStr = ProductStr.Replace("<br>", "("+VCom.DBTable.Product.Name+" a0,[t_"+IniFile.getstring("id")+"__"+IniFile.getstring("no")+"_stock] a1) left join "+VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
                                 string recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money,(select id from vwiseft_warehouse_slot where warid='"+this.dblchitty_storageout.SelectedValue+"' and slotid=a.storage) as storageid";
                                 recordSql += ", (select no from vwiseft_warehouse_slot where warid='" + this.dblchitty_storageout.SelectedValue + "' and  slotid=a.storage) as storageno";
                                 // The stock table name is built from the configured "id" and "no"
                                 // values; both must be set or the name breaks.
                                 recordSql += ",(select (sum(sign) * sum(amount)) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price) as avgamount";
-                                recordSql += ",(select avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price group by avgamount) as stock from " + ProdictStr + " and chitty_id=" + this.txt_myIDS.Text;
+                                recordSql += ",(select avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price group by avgamount) as stock from " + ProductStr + " and chitty_id=" + this.txt_myIDS.Text;
                                 this.switchDesign(recordSql);
                             }
                         }
@@ -323,7 +323,7 @@ namespace galviVo.Stock
         /// <summary>
         /// 单据明细的 FROM 片段：该单据的明细记为 a，其后的 &lt;br&gt; 由调用者换成产品、库存的联接
         /// </summary>
-        private string get_prodictstr_child(string id)
+        private string get_productstr_child(string id)
         {
             return "(select * from store_product_item where store_wareid=" + SqlId(id) + ") a,<br>";
         }

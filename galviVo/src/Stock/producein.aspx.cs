@@ -163,12 +163,12 @@ namespace galviVo.Stock
                         DataSet ds = this.b.data_mssql.getDataSet("select planid,RelateProductId from " + VCom.DBTable.ProduceBatchPlan.Name + " where planid=" + SqlId(Request.Params.Get("inport")));
                         if (ds.Tables[0].Rows.Count > 0)
                         {
-                            string ProdictStr = "";
-                            ProdictStr += this.get_prodictstr_child(ds.Tables[0].Rows[0]["planid"].ToString());
+                            string ProductStr = "";
+                            ProductStr += this.get_productstr_child(ds.Tables[0].Rows[0]["planid"].ToString());
                             // The "<br>" markers become the product join filtered to the plan's
                             // related product; a missing or non-numeric RelateProductId becomes
                             // -1.
-                            ProdictStr = ProdictStr.Replace("<br>", VCom.DBTable.Product.Name+" a0 left join " + VCom.DBTable.shop_product.Name + " a4 on a0.id=a4.product_id left join " + VCom.DBTable.Supplier.Name + " a5 on a4.supplier_id=a5.id left join "+VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=" + DBType.Int(ds.Tables[0].Rows[0]["RelateProductId"].ToString(),"-1"));
+                            ProductStr = ProductStr.Replace("<br>", VCom.DBTable.Product.Name+" a0 left join " + VCom.DBTable.shop_product.Name + " a4 on a0.id=a4.product_id left join " + VCom.DBTable.Supplier.Name + " a5 on a4.supplier_id=a5.id left join "+VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=" + DBType.Int(ds.Tables[0].Rows[0]["RelateProductId"].ToString(),"-1"));
                             // One proposed row: quantity 1, the first type-2 price, and storage
                             // fixed at 2400.
                             recordSql = "select 0 as select_pro,'"+DBType.String(ds.Tables[0].Rows[0]["planid"].ToString(), "")+"' as pro_prod,a5.id as supplier_id,a0.coding as pro_no,a0.name as product,a0.unit_id as unit,(select top 1 price from product_price where product=a0.id and type_id=2) as price,1 as amount";
@@ -176,7 +176,7 @@ namespace galviVo.Stock
                             // On-hand quantity is the signed sum of amount, rounded to 4 places,
                             // for the product in storage 2400.
                             recordSql += ",(select round(sum(sign * amount),4) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where product=a0.id and storage=2400) as avgamount";
-                            recordSql += ",(select top 1 avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where product=a0.id and storage=2400 group by avgamount) as stock from " + ProdictStr + " a4.supplier_id="+supplierid;
+                            recordSql += ",(select top 1 avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where product=a0.id and storage=2400 group by avgamount) as stock from " + ProductStr + " a4.supplier_id="+supplierid;
 
                         }
                     }
@@ -287,7 +287,7 @@ namespace galviVo.Stock
         /// <summary>
         /// 明细的 FROM 片段：&lt;br&gt; 由调用者换成计划所关联产品的联接（以 where 条件结尾），其后接 and，调用者接着写供应商条件
         /// </summary>
-        private string get_prodictstr_child(string id)
+        private string get_productstr_child(string id)
         {
             return "<br> and";
         }

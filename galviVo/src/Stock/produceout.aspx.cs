@@ -156,19 +156,19 @@ namespace galviVo.Stock
                         DataSet ds = this.b.data_mssql.getDataSet("select id from store_chittystorageout where id=" + SqlId(Request.Params.Get("storageout")));
                         if (ds.Tables[0].Rows.Count > 0)
                         {
-                            string ProdictStr = "";
-                            ProdictStr += this.get_prodictstr_child(ds.Tables[0].Rows[0]["id"].ToString());
-                            ProdictStr = ProdictStr.Replace("<br>", VCom.DBTable.Product.Name+" a0,[t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock] a1) left join " + VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
+                            string ProductStr = "";
+                            ProductStr += this.get_productstr_child(ds.Tables[0].Rows[0]["id"].ToString());
+                            ProductStr = ProductStr.Replace("<br>", VCom.DBTable.Product.Name+" a0,[t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock] a1) left join " + VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
                             // Without "tmpsave" the condition "1<>1" matches nothing, so the grid
                             // only gets its columns and no rows. With it, chitty_id is compared with
                             // txt_myIDS read as a number (0 while it is empty).
-                            ProdictStr += (Request.Params.Get("tmpsave") != null) ? ("and chitty_id=" + SqlId(this.txt_myIDS.Text)) : "and 1<>1";
+                            ProductStr += (Request.Params.Get("tmpsave") != null) ? ("and chitty_id=" + SqlId(this.txt_myIDS.Text)) : "and 1<>1";
                             // For each item, storage is the one holding the largest summed amount
                             // for the same ware id.
                             recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money,0 as storageid,0 as stock,(select top 1 storage from store_product_item where store_wareid=a.store_wareid group by storage order by sum(amount) desc) as storage";
                             recordSql += ", (select no from vwiseft_warehouse_slot where warid=2444 and  slotid=2444) as storageno";
                             recordSql += ",(select (sum(sign) * sum(amount)) from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price) as avgamount";
-                            recordSql += ",(select avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price group by avgamount) as stock from " + ProdictStr ;
+                            recordSql += ",(select avgamount from t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock where a.product=product and a.storage=storage and a.price=price group by avgamount) as stock from " + ProductStr ;
                         }
                         // itemcount is 1 when the slip exists and 0 otherwise, not the number of
                         // item rows.
@@ -260,7 +260,7 @@ namespace galviVo.Stock
         /// 明细的 FROM 片段：该单据的明细记为 a，再开一个括号，&lt;br&gt; 由调用者换成产品、库存的联接（其右括号由联接补上），
         /// 末尾留一个空格，调用者接着写 and ...
         /// </summary>
-        private string get_prodictstr_child(string id)
+        private string get_productstr_child(string id)
         {
             return "(select * from store_product_item where store_wareid=" + SqlId(id) + ") a,(<br> ";
         }

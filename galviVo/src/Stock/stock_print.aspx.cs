@@ -45,7 +45,7 @@ namespace galviVo.Stock
         /// <summary>
         /// True whenever the parameter is present, even if it is empty.
         /// </summary>
-        public bool ischeked(string param)
+        public bool ischecked(string param)
         {
             if (param != null)
                 return true;

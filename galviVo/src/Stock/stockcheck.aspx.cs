@@ -199,7 +199,7 @@ namespace galviVo.Stock
                     if (ds.Tables[0].Rows.Count > 0)
                     {
 
-                        string ProdictStr = "";
+                        string ProductStr = "";
                         int j = 0;
                         for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                         {
@@ -220,7 +220,7 @@ namespace galviVo.Stock
                                 // The header storage follows the last item row read.
                                 this.dblchitty_storage.SelectedValue = ds_item.Tables[0].Rows[t]["storage"].ToString();
 
-                                ProdictStr += "select product,price,storage from store_product_item where store_wareid=" + ds.Tables[0].Rows[i]["id"].ToString() + " group by storage,product,price<br>";
+                                ProductStr += "select product,price,storage from store_product_item where store_wareid=" + ds.Tables[0].Rows[i]["id"].ToString() + " group by storage,product,price<br>";
 
                                 j++;
                             }
@@ -229,8 +229,8 @@ namespace galviVo.Stock
                         }
                         // txt_myIDS is inserted unquoted after chitty_id=, so it reads as SQL only
                         // when it holds a single number.
-                        ProdictStr = ProdictStr.Replace("<br>", VCom.DBTable.Product.Name+" a0,evronor_sunbase_warehouse_product_storage__2403 a1 where chitty_id=" + this.txt_myIDS.Text + " and product=a0.id and chitty_tallyman=1393");
-                        recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money from " + ProdictStr;
+                        ProductStr = ProductStr.Replace("<br>", VCom.DBTable.Product.Name+" a0,evronor_sunbase_warehouse_product_storage__2403 a1 where chitty_id=" + this.txt_myIDS.Text + " and product=a0.id and chitty_tallyman=1393");
+                        recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money from " + ProductStr;
 
                         this.itemcount = ds.Tables[0].Rows.Count;
 
@@ -313,7 +313,7 @@ namespace galviVo.Stock
                         this.txtchitty_addtime.Text = b.sun_format(System.DateTime.Now.ToString());
                         this.txt_myIDS.Text = "";
                         int itemcount2 = 1;
-                        string ProdictStr = "";
+                        string ProductStr = "";
 
                         for (int i = 0; i < id.Length; i++)
                         {
@@ -355,7 +355,7 @@ namespace galviVo.Stock
                                         this.dblchitty_storage.Text = ds_item.Tables[0].Rows[0]["storage"].ToString();
 
 
-                                    ProdictStr += "select product,price,storage from store_product_item where store_wareid=" + DBType.Int(ds.Tables[0].Rows[0]["id"].ToString(), "0") + " group by storage,product,price<br>";
+                                    ProductStr += "select product,price,storage from store_product_item where store_wareid=" + DBType.Int(ds.Tables[0].Rows[0]["id"].ToString(), "0") + " group by storage,product,price<br>";
 
                                     itemcount2++;
                                 }
@@ -364,9 +364,9 @@ namespace galviVo.Stock
                             }
                             // The "<br>" replacement runs on every pass, so fragments replaced
                             // earlier are not touched again.
-                            ProdictStr = ProdictStr.Replace("<br>", VCom.DBTable.Product.Name+" a0,evronor_sunbase_warehouse_product_storage__2403 a1 where chitty_id=" + this.txt_myIDS.Text + " and product=a0.id");
+                            ProductStr = ProductStr.Replace("<br>", VCom.DBTable.Product.Name+" a0,evronor_sunbase_warehouse_product_storage__2403 a1 where chitty_id=" + this.txt_myIDS.Text + " and product=a0.id");
 
-                            recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money from " + ProdictStr;
+                            recordSql = "select *,(select price from product_price where product=a.product and unit_id=a.unit and type_id=2) as price,(a.price*a.amount) as money from " + ProductStr;
 
                             this.itemcount = ds.Tables[0].Rows.Count;
                         }
