@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
-using MyDataGrid = galviVo.Inc.MDataGrid;
+using galviVo.Inc;
 
 namespace galviVo.Finance
 {
@@ -27,7 +27,7 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MyDataGrid.columntemplate ColumnTemplate1 = new MyDataGrid.columntemplate();
+                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
                 ColumnTemplate1.type = "text";
                 // This ID is repeated in every row, so code that reads a row's remark must look it
                 // up inside that row's container, not page-wide.
@@ -53,7 +53,7 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MyDataGrid.columntemplate ColumnTemplate1 = new MyDataGrid.columntemplate();
+                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
                 ColumnTemplate1.type = "mul";
                 ColumnTemplate1.ID = "txt_amts";
                 ColumnTemplate1.width = "50";
@@ -82,7 +82,7 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MyDataGrid.columntemplate ColumnTemplate1 = new MyDataGrid.columntemplate();
+                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
                 ColumnTemplate1.type = "mul";
                 ColumnTemplate1.ID = "txt_moneys";
                 ColumnTemplate1.width = "100";

@@ -7,7 +7,7 @@ namespace galviVo.Finance
 	using System.Web.UI.WebControls.WebParts;
 	using System.Web.UI.HtmlControls;
 	using VCom;
-	using MyDataGrid = galviVo.Inc.MDataGrid;
+	using galviVo.Inc;
 
 	/// <summary>
 	/// Search and list page for payment vouchers. It filters by corporation where the other list
@@ -25,7 +25,7 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MyDataGrid.columntemplate ColumnTemplate1 = new MyDataGrid.columntemplate();
+                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
                 ColumnTemplate1.type = "text";
                 ColumnTemplate1.ID = "txt_text";
                 ColumnTemplate1.width = "200";

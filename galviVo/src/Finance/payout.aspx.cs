@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
-using MyDataGrid = galviVo.Inc.MDataGrid;
+using galviVo.Inc;
 
 namespace galviVo.Finance
 {
@@ -24,7 +24,7 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MyDataGrid.columntemplate ColumnTemplate1 = new MyDataGrid.columntemplate();
+                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
                 ColumnTemplate1.type = "text";
                 ColumnTemplate1.ID = "txtchitty_remark";
                 ColumnTemplate1.width = "220";
@@ -46,7 +46,7 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MyDataGrid.columntemplate ColumnTemplate1 = new MyDataGrid.columntemplate();
+                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
                 ColumnTemplate1.type = "mul";
                 ColumnTemplate1.ID = "txt_amts";
                 ColumnTemplate1.width = "50";
@@ -71,7 +71,7 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MyDataGrid.columntemplate ColumnTemplate1 = new MyDataGrid.columntemplate();
+                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
                 ColumnTemplate1.type = "mul";
                 ColumnTemplate1.ID = "txt_moneys";
                 ColumnTemplate1.width = "100";

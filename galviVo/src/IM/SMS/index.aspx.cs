@@ -5,7 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using VCom;
-using MyDataGrid = galviVo.Inc.MDataGrid;
+using galviVo.Inc;
 
 namespace galviVo.IM.SMS
 {
@@ -25,7 +25,7 @@ namespace galviVo.IM.SMS
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MyDataGrid.columntemplate ColumnTemplate1 = new MyDataGrid.columntemplate();
+                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
                 ColumnTemplate1.type = "text";
                 ColumnTemplate1.width = "155";
                 ColumnTemplate1.BindField = "sms_rec_note";
