@@ -159,12 +159,11 @@ namespace galviVo.Stock
                         
                         // The prefix adds 1000 to the site id; for example, site 5 gives
                         // "CPPN_1005".
-                        this.txtinport_id.Text = this.b.sun_no(Request.Params.Get("inport"), "CPPN_" + (Convert.ToInt32(b.siteid.ToString()) + 1000));
+                        this.txtinport_id.Text = this.b.sun_no(Request.Params.Get("inport"), "CPPN_" + (Convert.ToInt32(b.siteid) + 1000));
                         DataSet ds = this.b.data_mssql.getDataSet("select planid,RelateProductId from " + VCom.DBTable.ProduceBatchPlan.Name + " where planid=" + SqlId(Request.Params.Get("inport")));
                         if (ds.Tables[0].Rows.Count > 0)
                         {
-                            string ProductStr = "";
-                            ProductStr += this.get_productstr_child(ds.Tables[0].Rows[0]["planid"].ToString());
+                            string ProductStr = this.get_productstr_child(ds.Tables[0].Rows[0]["planid"].ToString());
                             // The "<br>" markers become the product join filtered to the plan's
                             // related product; a missing or non-numeric RelateProductId becomes
                             // -1.
@@ -235,8 +234,7 @@ namespace galviVo.Stock
                     {
                         // Every row starts unticked; the row key carries storage after '_' at
                         // index 1 and batch at index 2.
-                        System.Web.UI.WebControls.CheckBox checkbox = ((System.Web.UI.WebControls.CheckBox)this.MyDataGrid.Items[count - 1].FindControl("select_pro" + count));
-                        checkbox.Checked = Convert.ToBoolean("False");
+                        ((System.Web.UI.WebControls.CheckBox)this.MyDataGrid.Items[count - 1].FindControl("select_pro" + count)).Checked = false;
                         ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("D" + count)).SelectedValue = this.MyDataGrid.DataKeyField.Split(',')[count - 1].Split('_')[1];
                         ((System.Web.UI.WebControls.DropDownList)this.MyDataGrid.Items[count - 1].FindControl("C" + count)).SelectedValue = DBType.String(this.MyDataGrid.DataKeyField.Split(',')[count - 1].Split('_')[2], "");
                         ((System.Web.UI.WebControls.TextBox)this.MyDataGrid.Items[count - 1].FindControl("tamount" + count)).Text = this.MyDataGrid.Items[count - 1].Cells[7].Text;

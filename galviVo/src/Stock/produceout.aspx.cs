@@ -156,8 +156,7 @@ namespace galviVo.Stock
                         DataSet ds = this.b.data_mssql.getDataSet("select id from store_chittystorageout where id=" + SqlId(Request.Params.Get("storageout")));
                         if (ds.Tables[0].Rows.Count > 0)
                         {
-                            string ProductStr = "";
-                            ProductStr += this.get_productstr_child(ds.Tables[0].Rows[0]["id"].ToString());
+                            string ProductStr = this.get_productstr_child(ds.Tables[0].Rows[0]["id"].ToString());
                             ProductStr = ProductStr.Replace("<br>", VCom.DBTable.Product.Name+" a0,[t_" + IniFile.getstring("id") + "__" + IniFile.getstring("no") + "_stock] a1) left join " + VCom.DBTable.unit.Name+" a3 on a0.unit_id=a3.id where a0.id=a1.product");
                             // Without "tmpsave" the condition "1<>1" matches nothing, so the grid
                             // only gets its columns and no rows. With it, chitty_id is compared with
@@ -190,7 +189,7 @@ namespace galviVo.Stock
                     itemcount = (0 > o - 1) ? 1 : o - 1;
                     this.txt_itemcount.Text = itemcount.ToString();
 
-                    // This value is replaced at line 994 before it is used.
+                    // This value is replaced below before it is used.
                     this.txtchitty_id.Text = this.b.sun_no(System.DateTime.Now.Year + System.DateTime.Now.Month + "", "OTPRT");
                     DataSet ds_db = this.b.data_mssql.getDataSet("select chitty_id from store_product where chitty_ym =" + this.b.sun_formatString(System.DateTime.Now.Year + "-" + System.DateTime.Now.Month));
                     // The displayed code is this month's store_product count plus one; for

@@ -175,7 +175,6 @@ namespace galviVo.Stock
                         this.btn_savetally.Visible = false;
                         this.btn_savetally2.Visible = false;
                         this.btn_cel.Visible = false;
-                        this.btn_cel.Visible = false;
                         this.btn_ok.Visible = true;
                         this.btn_ok2.Visible = true;
                     }
@@ -183,7 +182,6 @@ namespace galviVo.Stock
                     {
                         this.btn_savetally.Visible = true;
                         this.btn_savetally2.Visible = true;
-                        this.btn_cel.Visible = true;
                         this.btn_cel.Visible = true;
                         this.btn_ok.Visible = false;
                         this.btn_ok2.Visible = false;
@@ -270,8 +268,7 @@ namespace galviVo.Stock
                             }
                             // Adds a key "o-i" with o one below i: "0-1", "1-2" and so on up to
                             // "9-10".
-                            object param3 = o + "-" + i;
-                            this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (param3) : ("," + param3);
+                            this.txt_myIDS.Text += (this.txt_myIDS.Text == "") ? (o + "-" + i) : ("," + o + "-" + i);
 
                             o++;
                         }
