@@ -27,18 +27,18 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "text";
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "text";
                 // This ID is repeated in every row, so code that reads a row's remark must look it
                 // up inside that row's container, not page-wide.
-                ColumnTemplate1.ID = "txtchitty_remark";
-                ColumnTemplate1.width = "200";
+                box.ID = "txtchitty_remark";
+                box.width = "200";
                 // An empty textLength is passed through unchanged, the same as in the sibling
                 // templates.
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.BindField = "chitty_remark";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
-                container.Controls.Add(ColumnTemplate1);
+                box.textLength = "";
+                box.BindField = "chitty_remark";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
+                container.Controls.Add(box);
             }
         }
         protected DataGrid MyDataGrid = new DataGrid();
@@ -53,22 +53,22 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "mul";
-                ColumnTemplate1.ID = "txt_amts";
-                ColumnTemplate1.width = "50";
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "mul";
+                box.ID = "txt_amts";
+                box.width = "50";
                 // MaxLength caps the input at 7 characters, counting any sign or decimal point.
                 // Larger quantities cannot be entered in this cell.
-                ColumnTemplate1.MaxLength = "7";
-                ColumnTemplate1.textLength = "";
+                box.MaxLength = "7";
+                box.textLength = "";
                 // onlynum "num" marks the cell as numeric-only input.
-                ColumnTemplate1.onlynum = "num";
-                ColumnTemplate1.BindField = "chitty_amts";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
+                box.onlynum = "num";
+                box.BindField = "chitty_amts";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
                 // Only keyup is wired. A value changed without a key press, such as a paste from
                 // the mouse menu, does not trigger the recount.
-                ColumnTemplate1.Attributes = "onkeyup='chitty_counts(this)'";
-                container.Controls.Add(ColumnTemplate1);
+                box.Attributes = "onkeyup='chitty_counts(this)'";
+                container.Controls.Add(box);
             }
         }
         /// <summary>
@@ -82,21 +82,21 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "mul";
-                ColumnTemplate1.ID = "txt_moneys";
-                ColumnTemplate1.width = "100";
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "mul";
+                box.ID = "txt_moneys";
+                box.width = "100";
                 // 10 characters allows, for example, "1234567.89". Payout allows 15 in the same
                 // column, so the two pages accept different largest amounts.
-                ColumnTemplate1.MaxLength = "10";
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.onlynum = "num";
-                ColumnTemplate1.BindField = "chitty_moneys";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
+                box.MaxLength = "10";
+                box.textLength = "";
+                box.onlynum = "num";
+                box.BindField = "chitty_moneys";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
                 // The handler name must match a script function on the page. If it is renamed on
                 // one side only, the total stops updating.
-                ColumnTemplate1.Attributes = "onkeyup='chitty_total(this)'";
-                container.Controls.Add(ColumnTemplate1);
+                box.Attributes = "onkeyup='chitty_total(this)'";
+                container.Controls.Add(box);
             }
         }
         protected System.Web.UI.WebControls.Image btn_tally;

@@ -25,14 +25,14 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "text";
-                ColumnTemplate1.ID = "txt_text";
-                ColumnTemplate1.width = "200";
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.BindField = "NAME";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
-                container.Controls.Add(ColumnTemplate1);
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "text";
+                box.ID = "txt_text";
+                box.width = "200";
+                box.textLength = "";
+                box.BindField = "NAME";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
+                container.Controls.Add(box);
             }
         }
         /// <summary>

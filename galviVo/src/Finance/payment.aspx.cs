@@ -25,14 +25,14 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "text";                
-                ColumnTemplate1.ID = "txtchitty_remark";
-                ColumnTemplate1.width = "290";
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.BindField = "chitty_remark";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
-                container.Controls.Add(ColumnTemplate1);
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "text";                
+                box.ID = "txtchitty_remark";
+                box.width = "290";
+                box.textLength = "";
+                box.BindField = "chitty_remark";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
+                container.Controls.Add(box);
             }
         }
 
@@ -47,21 +47,21 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "mul";
-                ColumnTemplate1.ID = "txt_amts";
-                ColumnTemplate1.width = "50";
-                ColumnTemplate1.MaxLength = "7";
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.onlynum = "num";
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "mul";
+                box.ID = "txt_amts";
+                box.width = "50";
+                box.MaxLength = "7";
+                box.textLength = "";
+                box.onlynum = "num";
                 // Right alignment keeps the digits of figures in different rows lined up.
-                ColumnTemplate1.align = "right";
-                ColumnTemplate1.BindField = "chitty_amts";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
+                box.align = "right";
+                box.BindField = "chitty_amts";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
                 // The keyup handler recounts quantities in the browser. The server still receives
                 // the raw text as typed.
-                ColumnTemplate1.Attributes = "onkeyup='chitty_counts(this)'";
-                container.Controls.Add(ColumnTemplate1);
+                box.Attributes = "onkeyup='chitty_counts(this)'";
+                container.Controls.Add(box);
             }
         }
 
@@ -76,18 +76,18 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "mul";
-                ColumnTemplate1.ID = "txt_moneys";
-                ColumnTemplate1.width = "100";
-                ColumnTemplate1.MaxLength = "10";
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.onlynum = "num";
-                ColumnTemplate1.BindField = "chitty_moneys";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "mul";
+                box.ID = "txt_moneys";
+                box.width = "100";
+                box.MaxLength = "10";
+                box.textLength = "";
+                box.onlynum = "num";
+                box.BindField = "chitty_moneys";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
                 // chitty_total must exist in this page's script as well as on the income page.
-                ColumnTemplate1.Attributes = "onkeyup='chitty_total(this)'";
-                container.Controls.Add(ColumnTemplate1);
+                box.Attributes = "onkeyup='chitty_total(this)'";
+                container.Controls.Add(box);
             }
         }
         protected System.Web.UI.WebControls.Image btn_tally;

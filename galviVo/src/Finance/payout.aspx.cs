@@ -24,14 +24,14 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "text";
-                ColumnTemplate1.ID = "txtchitty_remark";
-                ColumnTemplate1.width = "220";
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.BindField = "chitty_remark";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
-                container.Controls.Add(ColumnTemplate1);
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "text";
+                box.ID = "txtchitty_remark";
+                box.width = "220";
+                box.textLength = "";
+                box.BindField = "chitty_remark";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
+                container.Controls.Add(box);
             }
         }
         protected DataGrid MyDataGrid = new DataGrid();
@@ -46,18 +46,18 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "mul";
-                ColumnTemplate1.ID = "txt_amts";
-                ColumnTemplate1.width = "50";
-                ColumnTemplate1.MaxLength = "7";
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.onlynum = "num";
-                ColumnTemplate1.align = "right";
-                ColumnTemplate1.BindField = "chitty_amts";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
-                ColumnTemplate1.Attributes = "onkeyup='chitty_counts(this)'";
-                container.Controls.Add(ColumnTemplate1);
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "mul";
+                box.ID = "txt_amts";
+                box.width = "50";
+                box.MaxLength = "7";
+                box.textLength = "";
+                box.onlynum = "num";
+                box.align = "right";
+                box.BindField = "chitty_amts";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
+                box.Attributes = "onkeyup='chitty_counts(this)'";
+                container.Controls.Add(box);
             }
         }
         /// <summary>
@@ -71,22 +71,22 @@ namespace galviVo.Finance
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "mul";
-                ColumnTemplate1.ID = "txt_moneys";
-                ColumnTemplate1.width = "100";
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "mul";
+                box.ID = "txt_moneys";
+                box.width = "100";
                 // 15 characters allows, for example, "123456789012.34". Anything stored from this
                 // cell needs room for that width.
-                ColumnTemplate1.MaxLength = "15";
-                ColumnTemplate1.textLength = "";
-                ColumnTemplate1.onlynum = "num";
+                box.MaxLength = "15";
+                box.textLength = "";
+                box.onlynum = "num";
                 // Right-aligned so the amounts line up by digit.
-                ColumnTemplate1.align = "right";
-                ColumnTemplate1.BindField = "chitty_moneys";
-                ColumnTemplate1.BorderStyle = "border:1px solid;border-color:#cccccc";
+                box.align = "right";
+                box.BindField = "chitty_moneys";
+                box.BorderStyle = "border:1px solid;border-color:#cccccc";
                 // Each keyup recomputes the running total in the browser.
-                ColumnTemplate1.Attributes = "onkeyup='chitty_total(this)'";
-                container.Controls.Add(ColumnTemplate1);
+                box.Attributes = "onkeyup='chitty_total(this)'";
+                container.Controls.Add(box);
             }
         }
         /// <summary>

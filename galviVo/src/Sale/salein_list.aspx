@@ -1,4 +1,4 @@
-<%@ Page Language="C#" AutoEventWireup="false" Inherits="galviVo.sale.salein_list" %>
+<%@ Page Language="C#" AutoEventWireup="false" Inherits="galviVo.Sale.salein_list" %>
 <html>
 <head><title>salein_list</title></head>
 <body>

@@ -11,7 +11,7 @@ using System.Web.SessionState;
 
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-namespace galviVo.sale {
+namespace galviVo.Sale {
     public partial class salein_list : System.Web.UI.Page {
 	    protected System.Web.UI.WebControls.ImageButton btn_add,btn_edit,btn_del,btn_search,btn_export,btn_print,btn_exit,btn_export2;
 		protected System.Web.UI.WebControls.LinkButton lb_add,lb_edit,lb_del,lb_search,lb_export,lb_print,lb_exit;

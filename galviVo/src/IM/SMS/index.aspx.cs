@@ -25,11 +25,11 @@ namespace galviVo.IM.SMS
             public void InstantiateIn(Control container)
 #pragma warning restore 108,114
             {
-                MDataGrid.columntemplate ColumnTemplate1 = new MDataGrid.columntemplate();
-                ColumnTemplate1.type = "text";
-                ColumnTemplate1.width = "155";
-                ColumnTemplate1.BindField = "sms_rec_note";
-                container.Controls.Add(ColumnTemplate1);
+                MDataGrid.columntemplate box = new MDataGrid.columntemplate();
+                box.type = "text";
+                box.width = "155";
+                box.BindField = "sms_rec_note";
+                container.Controls.Add(box);
             }
         }
         protected System.Web.UI.WebControls.ImageButton btn_add;
