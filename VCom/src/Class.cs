@@ -10,8 +10,7 @@ namespace VCom
 	using System.Data.SqlTypes;
 	using System.Data.SqlClient;
 	/// <summary>
-	/// Empty partial-less class; every member is declared elsewhere, so nothing here can be relied
-	/// on.
+	/// Declares no members; the listed imports are unused by this body.
 	/// </summary>
 	public class Class
 	{
