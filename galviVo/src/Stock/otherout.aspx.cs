@@ -284,7 +284,7 @@ namespace galviVo.Stock
             }
             // A zero txt_tmp shows "0.00". Otherwise the posted hlbchitty_money is parsed: a
             // missing field converts to 0, and text that is not a number throws FormatException.
-            this.lbchitty_money.Text = (this.txt_tmp.Text == "0")? "0.00" : b.money((Convert.ToDecimal(this.Request.Form.Get("hlbchitty_money"))).ToString());
+            this.lbchitty_money.Text = (this.txt_tmp.Text == "0")? "0.00" : b.money(this.Request.Form.Get("hlbchitty_money"));
         }
 
         /// <summary>

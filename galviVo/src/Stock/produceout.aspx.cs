@@ -223,7 +223,7 @@ namespace galviVo.Stock
                     }
                 }
             }
-            this.lbchitty_money.Text = (this.txt_tmp.Text == "0")? "0.00" : b.money((Convert.ToDecimal(this.Request.Form.Get("hlbchitty_money"))).ToString());
+            this.lbchitty_money.Text = (this.txt_tmp.Text == "0")? "0.00" : b.money(this.Request.Form.Get("hlbchitty_money"));
 
         }
 
