@@ -64,7 +64,7 @@ namespace galviVo.Stock
         /// <summary>
         /// Maps "1" and "2" to contract type labels; any other value keeps the generic label.
         /// </summary>
-        public string clhz(string chitty_type)
+        public string pact_name(string chitty_type)
         {
             string str = "合同类型";
             switch (chitty_type)
